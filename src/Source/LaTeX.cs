@@ -1,0 +1,107 @@
+using System;
+using System.Globalization;
+using System.Text;
+
+namespace Visual_Text_Converter {
+    public class LaTeX : BaseConverterEx {
+
+        public struct ConvertParameter {
+            internal bool MakeTitle;
+            internal string Title;
+            internal string Author;
+            internal bool UseDate;
+
+            internal ConvertParameter(bool makeTitle, string title, string author, bool useDate) {
+                MakeTitle = makeTitle;
+                Title = title;
+                Author = author;
+                UseDate = useDate;
+            }
+
+        }
+
+        internal LaTeX(Project project)
+            : base(project, System.Text.Encoding.UTF8) {
+        }
+
+        internal override bool Save() {
+            if (Program.RunGUI) {
+                object obj = null;
+                if (ShowDialog(ref obj)) {
+                    DoSave((ConvertParameter)obj);
+                    return true;
+                } else {
+                    return false;
+                }
+            } else {
+                DoSave(new ConvertParameter(UserSettings.LatexMakeTitle, UserSettings.LatexTitle, UserSettings.LatexAuthor, UserSettings.LatexUseDate));
+                return false;
+            }
+        }
+
+        private void DoSave(ConvertParameter convert) {
+            NumberFormatInfo provider = new NumberFormatInfo();
+            provider.CurrencyDecimalSeparator = ".";
+            provider.CurrencyGroupSeparator = ",";
+            ColumnFormat[] coluParamArr = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
+
+            WriteLine("\\documentclass{article}");
+            WriteLine("\\usepackage[utf8]{inputenc}");
+            if (convert.Title != "") {
+                WriteLine("\\title{" + convert.Title + "}");
+            }
+            if (convert.Author != "") {
+                WriteLine("\\author{" + convert.Author + "}");
+            }
+            if (convert.UseDate) {
+                WriteLine("\\date{" + DateTime.Now.ToLongDateString() + "}");
+            }
+            WriteLine("\\begin{document}");
+            if (convert.MakeTitle) {
+                WriteLine("\\maketitle");
+            }
+            WriteLine("\\begin{center}");
+
+            StringBuilder sbTableParam = new StringBuilder("|");
+            for (int colIndex = 0; colIndex < coluParamArr.Length; colIndex++) {
+                switch (coluParamArr[colIndex].Fomat) {
+                    case ItemFormat.Standard:
+                        sbTableParam.Append("r|");
+                        break;
+
+                    case ItemFormat.Text:
+                        sbTableParam.Append("l|");
+                        break;
+
+                    case ItemFormat.Date:
+                        sbTableParam.Append("c|");
+                        break;
+                }
+            }
+            WriteLine("\\begin{tabular}{" + sbTableParam.ToString() + "}");
+            WriteLine("\\hline");
+
+            for (int rowIndex = 0; rowIndex < this.Rows.Count; rowIndex++) {
+                object[] objArr = this.Rows[rowIndex];
+                string[] collection = new string[coluParamArr.Length];
+                for (int colIndex = 0; colIndex < coluParamArr.Length; colIndex++) {
+                    if (rowIndex < this.Project.ConvertParameter.HeaderLines) {
+                        collection[colIndex] = "\\textsc{" + ((colIndex < objArr.Length) && (objArr[colIndex] != null) ? objArr[colIndex].ToString() : "") + "}";
+                    } else {
+                        collection[colIndex] = (colIndex < objArr.Length) && (objArr[colIndex] != null) ? objArr[colIndex].ToString() : "";
+                    }
+                }
+                WriteLine(string.Join(" & ", collection) + " \\\\");
+                if (rowIndex + 1 == this.Project.ConvertParameter.HeaderLines) {
+                    WriteLine("\\hline");
+                }
+                WriteLine("\\hline");
+            }
+
+            WriteLine("\\end{tabular}");
+            WriteLine("\\end{center}");
+            WriteLine("\\end{document}");
+            Close();
+        }
+    }
+}

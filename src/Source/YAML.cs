@@ -1,0 +1,82 @@
+using System;
+using System.Globalization;
+using System.Text;
+
+namespace Visual_Text_Converter {
+    public class YAML : BaseConverterEx {
+
+        public struct ConvertParameter {
+            internal string Title;
+            internal string Author;
+            internal bool UseDate;
+
+            internal ConvertParameter(string title, string author, bool useDate) {
+                Title = title;
+                Author = author;
+                UseDate = useDate;
+            }
+
+        }
+
+        internal YAML(Project project)
+            : base(project, System.Text.Encoding.UTF8) {
+        }
+
+        internal override bool Save() {
+            if (Program.RunGUI) {
+                object obj = null;
+                if (ShowDialog(ref obj)) {
+                    DoSave((ConvertParameter)obj);
+                    return true;
+                } else {
+                    return false;
+                }
+            } else {
+                DoSave(new ConvertParameter(UserSettings.YamlTitle, UserSettings.YamlAuthor, UserSettings.YamlUseDate));
+                return false;
+            }
+        }
+
+        private void DoSave(ConvertParameter convert) {
+            System.Globalization.NumberFormatInfo provider = new System.Globalization.NumberFormatInfo();
+            provider.CurrencyDecimalSeparator = ".";
+            provider.CurrencyGroupSeparator = ",";
+            ColumnFormat[] coluParamArr = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
+
+            WriteLine("---");
+            if (convert.Title != "") {
+                WriteLine("\tTitle:\t{0}", convert.Title);
+            }
+            if (convert.Author != "") {
+                WriteLine("\tAuthor:\t{0}", convert.Author);
+            }
+            if (convert.UseDate) {
+                WriteLine("\tDate:\t{0:s}", DateTime.Now);
+            }
+            string[] strArr = new string[coluParamArr.Length];
+            if (this.Project.ConvertParameter.HeaderLines != 0) {
+                object[] objArr = this.Rows[0];
+                for (int j = 0; j < coluParamArr.Length; j++) {
+                    strArr[j] = (j < objArr.Length) && (objArr[j] != null) ? objArr[j].ToString() : CreateHeader(j);
+                }
+            }
+
+            double dValue = 0;
+            this.OutputStream.WriteLine("\tRecords:");
+            for (int i = this.Project.ConvertParameter.HeaderLines; i < this.Rows.Count; i++) {
+                this.OutputStream.WriteLine("\t\t-");
+                for (int k = 0; k < coluParamArr.Length; k++) {
+                    var value = this.Rows[i][k];
+                    if (value == null) {
+                        WriteLine("\t\t\t{0}:\tnull", strArr[k]);
+                    } else if ((coluParamArr[k].Fomat == ItemFormat.Standard) && Double.TryParse(value.ToString(), out dValue)) {
+                        WriteLine("\t\t\t{0}:\t{1}", strArr[k], dValue.ToString(provider));
+                    } else {
+                        WriteLine("\t\t\t{0}:\t{1}", strArr[k], value);
+                    }
+                }
+            }
+            Close();
+        }
+    }
+}

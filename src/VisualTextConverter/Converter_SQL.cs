@@ -1,0 +1,280 @@
+using System;
+using System.Text;
+using Toolbox;
+
+namespace Visual_Text_Converter
+{
+	public class SQL : BaseConverterEx
+	{
+		#region Attribute
+
+		#region - Struct -
+
+		internal struct ConvertParameter
+		{
+			internal SQLDataType DataType;			// DataType: Access, SQL, etc.;
+			internal string TableName;				// Tablenname;
+			internal bool DropTable;				// outputype: DROP TABLE ;;
+			internal bool CreateTable;				// Output: CREATE TABLE ;;
+
+			internal ConvertParameter(SQLDataType dataType, string tableName, bool dropTable, bool createTable)
+			{
+				this.DataType = dataType;
+				this.TableName = tableName;
+				this.DropTable = dropTable;
+				this.CreateTable = createTable;
+			}
+		}
+
+		#endregion
+
+		#endregion
+
+		#region - Konstruktoren / Finalize -
+
+		internal SQL(Project project)
+			: base(project, Encoding.UTF8)
+		{
+		}
+
+		#endregion
+
+		#region - Standardmethoden -
+
+		internal override bool Save()
+		{
+			if (Program.RunGUI)
+			{
+				System.Object parameter = null;
+				if (this.ShowDialog(ref parameter) == true)
+				{
+					this.DoSave((ConvertParameter)parameter);
+					return true;
+				}
+
+				return false;
+			}
+			else
+			{
+				this.DoSave(new ConvertParameter(UserSettings.SqlDataType, UserSettings.SqlTableName, UserSettings.SqlDropTable, UserSettings.SqlCreateTable));
+				return false;
+			}
+		}
+
+		private void DoSave(ConvertParameter convert)
+		{
+			// Check filed types;
+			var columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
+			var sqlTypes = new SqlColumn[columns.Length];
+			for (int i = 0; i < this.Rows.Count; i++)
+			{
+				for (int y = 0; y < columns.Length; y++)
+				{
+					var value = this.Rows[i][y];
+
+					if (value != null)
+					{
+						// - caption row -
+						if (i == 0)
+						{
+							sqlTypes[y] = new SqlColumn();
+							sqlTypes[y].Name = value.ToString();
+						}
+						else
+						{
+							// - error -
+							// wenn Type null ist;
+							if (sqlTypes[y].DataType == null)
+								sqlTypes[y].DataType = value.GetType();
+
+							if (sqlTypes[y].DataType != typeof(string) && sqlTypes[y].DataType != value.GetType())
+								sqlTypes[y].DataType = typeof(string);
+						}
+
+						// - width -
+						int width = value.ToString().Length;
+						if (sqlTypes[y].Width < width)
+							sqlTypes[y].Width = width;
+					}
+					else
+					{
+						// - caption row -
+						if (i == 0)
+						{
+							sqlTypes[y] = new SqlColumn();
+							sqlTypes[y].Name = "";
+						}
+					}
+				}
+			}
+
+			// - Table name -
+			if (FN.IsNullOrEmpty(convert.TableName) == false)
+			{
+				// - DROP TABLE -
+				if (convert.DropTable)
+					this.WriteLine("DROP TABLE {0};", convert.TableName);
+
+				// - CREATE TABLE -
+				if (convert.CreateTable)
+				{
+					this.WriteLine("CREATE TABLE {0} (", convert.TableName);
+					foreach (var column in sqlTypes)
+					{
+						if (column.DataType == typeof(int))
+						{
+							switch (convert.DataType)
+							{
+								case SQLDataType.Informix:
+								case SQLDataType.Jet:
+								case SQLDataType.DB2:
+								case SQLDataType.PostgreSQL:
+								case SQLDataType.Oracle:
+								case SQLDataType.MSSQL:
+									this.WriteLine("  {0} INTEGER,", column.Name);
+									break;
+								case SQLDataType.MySQL:
+									this.WriteLine("  {0} INT,", column.Name);
+									break;
+							}
+						}
+						else if (column.DataType == typeof(double))
+						{
+							switch (convert.DataType)
+							{
+								case SQLDataType.DB2:
+								case SQLDataType.Jet:
+								case SQLDataType.MSSQL:
+									this.WriteLine("  {0} DOUBLE,", column.Name);
+									break;
+								case SQLDataType.Informix:
+								case SQLDataType.MySQL:
+								case SQLDataType.Oracle:
+								case SQLDataType.PostgreSQL:
+									this.WriteLine("  {0} DOUBLE PRECISION,", column.Name);
+									break;
+							}
+						}
+						else if (column.DataType == typeof(DateTime))
+						{
+							switch (convert.DataType)
+							{
+								case SQLDataType.DB2:
+								case SQLDataType.Informix:
+								case SQLDataType.Jet:
+								case SQLDataType.MSSQL:
+								case SQLDataType.MySQL:
+									this.WriteLine("  {0} DATETIME,", column.Name);
+									break;
+								case SQLDataType.Oracle:
+									this.WriteLine("  {0} DATE,", column.Name);
+									break;
+								case SQLDataType.PostgreSQL:
+									this.WriteLine("  {0} TIMESTAMP,", column.Name);
+									break;
+							}
+						}
+						else
+						{
+							switch (convert.DataType)
+							{
+								case SQLDataType.DB2:
+									this.WriteLine("  {0} VARCHAR({1}),", column.Name, column.Width);
+									break;
+								case SQLDataType.Informix:
+									if (column.Width < 256)
+										this.WriteLine("  {0} VARCHAR({1}),", column.Name, column.Width);
+									else
+										this.WriteLine("  {0} TEXT,", column.Name);
+									break;
+								case SQLDataType.Jet:
+									if (column.Width < 256)
+										this.WriteLine("  {0} VARCHAR({1}),", column.Name, column.Width);
+									else
+										this.WriteLine("  {0} MEMO,", column.Name);
+									break;
+								case SQLDataType.MSSQL:
+									if (column.Width < 8000)
+										this.WriteLine("  {0} VARCHAR({1}),", column.Name, column.Width);
+									else
+										this.WriteLine("  {0} TEXT,", column.Name);
+									break;
+								case SQLDataType.MySQL:
+									if (column.Width < 256)
+										this.WriteLine("  {0} VARCHAR({1}),", column.Name, column.Width);
+									else
+										this.WriteLine("  {0} TEXT,", column.Name);
+									break;
+								case SQLDataType.Oracle:
+									if (column.Width < 4000)
+										this.WriteLine("  {0} VARCHAR2({1}),", column.Name, column.Width);
+									else
+										this.WriteLine("  {0} CLOB,", column.Name);
+									break;
+								case SQLDataType.PostgreSQL:
+									this.WriteLine("  {0} VARCHAR,", column.Name);
+									break;
+							}
+						}
+					}
+					this.WriteLine(")");
+				}
+			}
+
+			// - Inserts -
+			for (int i = 0; i < this.Rows.Count; i++)
+			{
+				var values = new String[columns.Length];
+				for (int y = 0; y < columns.Length; y++)
+				{
+					var value = this.Rows[i][y];
+
+					if (value == null)
+					{
+						values[y] = "NULL";
+					}
+					else if (value is int || value is double)
+					{
+						values[y] = value.ToString();
+					}
+					else if (value is DateTime)
+					{
+						switch (convert.DataType)
+						{
+							case SQLDataType.DB2:
+								values[y] = String.Format("'{0:yyyy-MM-dd HH:mm:ss.000000}'", value);
+								break;
+							case SQLDataType.Informix:
+								values[y] = String.Format("'{0:yyyy-MM-dd HH:mm:ss.00000}'", value);
+								break;
+							case SQLDataType.Jet:
+								values[y] = String.Format("#{0:yyyy-MM-dd HH:mm:ss}#", value);
+								break;
+							case SQLDataType.MSSQL:
+								values[y] = String.Format("'{0:yyyy-MM-dd HH:mm:ss.000}'", value);
+								break;
+							case SQLDataType.MySQL:
+								values[y] = String.Format("Data_Format('{0:yyyy-MM-dd HH.mm.ss}', '%Y-%m-%d %H.%i.%s')", value);
+								break;
+							case SQLDataType.Oracle:
+								values[y] = String.Format("To_Date('{0:yyyy-MM-dd HH.mm.ss}', 'YYYY-MM-DD HH24:MI:SS')", value);
+								break;
+							case SQLDataType.PostgreSQL:
+								values[y] = String.Format("To_Timestamp('{0:yyyy-MM-dd HH.mm.ss}', 'YYYY-MM-DD HH24:MI:SS')", value);
+								break;
+						}
+					}
+					else
+					{
+						values[y] = String.Format("'{0}'", value.ToString().Replace("'", "''"));
+					}
+				}
+
+				this.WriteLine("INSERT INTO {0} VALUES({1})", convert.TableName, String.Join(", ", values));
+			}
+
+			this.Close();
+		}
+		#endregion
+	}
+}
