@@ -61,7 +61,7 @@ namespace Visual_Text_Converter
                 return false;
             }
             this.DoSave(new ConvertParameter(UserSettings.HtmlTitle, UserSettings.HtmlHeader, UserSettings.HtmlDescription, UserSettings.HtmlHeaderLine, UserSettings.HtmlFooterLine, UserSettings.HtmlDate, (UserSettings.HtmlAuthor != "") ? UserSettings.HtmlAuthor : System.Environment.UserName, UserSettings.HtmlEmail));
-            return false;
+            return true;
         }
 
         private void DoSave(ConvertParameter convert)
@@ -72,7 +72,7 @@ namespace Visual_Text_Converter
             }
             this.WriteLine("<html>");
             this.WriteLine(" <head>");
-            this.WriteLine("  <meta name=\"generator\" content=\"{0}\">", new object[] { Program.MainForm.Text });
+            this.WriteLine("  <meta name=\"generator\" content=\"{0}\">", new object[] { System.Windows.Forms.Application.ProductName });
             this.WriteLine("  <meta name=\"date\" content=\"{0:s}:00:00\">", new object[] { DateTime.Now });
             if (!FN.IsNullOrEmpty(convert.Title))
             {

@@ -83,13 +83,13 @@ namespace Visual_Text_Converter
                 return false;
             }
             this.DoSave(new ConvertParameter(UserSettings.SylkDefaultFont, UserSettings.SylkFontName, UserSettings.SylkFontStyle, UserSettings.SylkFontSize, UserSettings.SylkNoHeader, UserSettings.SylkNoGridlines, UserSettings.SylkSheetProtection));
-            return false;
+            return true;
         }
 
         private void DoSave(ConvertParameter convert)
         {
             ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
-            this.WriteLine("ID;{0}", new object[] { Program.MainForm.Text });
+            this.WriteLine("ID;{0}", new object[] { System.Windows.Forms.Application.ProductName });
             this.WriteLine("O;D;V0;K47;G100 0.001");
             if (convert.DefaultFont)
             {

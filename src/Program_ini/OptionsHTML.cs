@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using Visual_Text_Converter.HTML;
 
 namespace Visual_Text_Converter
 {
@@ -110,7 +109,7 @@ namespace Visual_Text_Converter
 
         public object GetConvertObject()
         {
-            return new ConvertParameter(
+            return new HTML.ConvertParameter(
                 txtHtmlTitle.Text.Trim(), txtHtmlHeader.Text.Trim(), txtHtmlDescription.Text.Trim(),
                 ckbHtmlHeaderLine.Checked, ckbHtmlFooterLine.Checked, txtHtmlDate.Text.Trim(),
                 txtHtmlAuthor.Text.Trim(), txtHtmlEmail.Text.Trim());

@@ -43,7 +43,7 @@ namespace Visual_Text_Converter {
                 }
             } else {
                 DoSave(new ConvertParameter(UserSettings.BsonTitle, UserSettings.BsonAuthor, UserSettings.BsonUseDate));
-                return false;
+                return true;
             }
         }
 

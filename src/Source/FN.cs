@@ -306,6 +306,7 @@ namespace Visual_Text_Converter {
                         pos++;
                     }
                 }
+                Array.Resize(ref ret, pos);
                 return ret;
             }
             else {

@@ -35,7 +35,7 @@ namespace Visual_Text_Converter {
                 }
             } else {
                 DoSave(new ConvertParameter(UserSettings.LatexMakeTitle, UserSettings.LatexTitle, UserSettings.LatexAuthor, UserSettings.LatexUseDate));
-                return false;
+                return true;
             }
         }
 

@@ -33,7 +33,7 @@ namespace Visual_Text_Converter {
                 }
             } else {
                 DoSave(new ConvertParameter(UserSettings.YamlTitle, UserSettings.YamlAuthor, UserSettings.YamlUseDate));
-                return false;
+                return true;
             }
         }
 

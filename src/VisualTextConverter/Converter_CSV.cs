@@ -190,7 +190,7 @@ namespace Visual_Text_Converter
 			{
 				this.DoSave(new ConvertParameter(UserSettings.CsvFileTypes, UserSettings.CsvSeparator, UserSettings.CsvSeparatorOther, 
 												 UserSettings.CsvFormated, UserSettings.CsvNoUsDecimalSeparator));
-				return false;
+				return true;
 			}
 		}
 

@@ -59,7 +59,7 @@ namespace Visual_Text_Converter
 			else
 			{
 				this.DoSave(new ConvertParameter(UserSettings.DifLabelCreating));
-				return false;
+				return true;
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace Visual_Text_Converter
 		{
 			WriteLine("TABLE");
 			WriteLine("0,1");
-			WriteLine("\"{0}\"", Program.MainForm.Text);
+			WriteLine("\"{0}\"", System.Windows.Forms.Application.ProductName);
 			WriteLine("VECTORS");
 			WriteLine("0,{0}", Rows.Count);
 			WriteLine("\"\"");

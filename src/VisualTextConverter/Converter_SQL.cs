@@ -57,7 +57,7 @@ namespace Visual_Text_Converter
 			else
 			{
 				this.DoSave(new ConvertParameter(UserSettings.SqlDataType, UserSettings.SqlTableName, UserSettings.SqlDropTable, UserSettings.SqlCreateTable));
-				return false;
+				return true;
 			}
 		}
 

@@ -411,7 +411,7 @@ namespace Visual_Text_Converter
 								UserSettings.XlsXSheetProtection,
 								UserSettings.XlsXSheetProtectionPassword,
 								UserSettings.XlsXGridLines));
-				return false;
+				return true;
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace Visual_Text_Converter
             this.tsbXlsXPathFile = new System.Windows.Forms.ToolStripButton();
             this.lblXlsXFootline = new System.Windows.Forms.Label();
             this.lblXlsXHeadline = new System.Windows.Forms.Label();
-            this.bftXLSX = new Toolbox.BFileType(this.components);
+            this.bftXLSX = new BFileType(this.components);
             this.hlpXlsx = new System.Windows.Forms.HelpProvider();
             this.usrHeader = new Visual_Text_Converter.OptionsHeader();
             this.grbXlsXSheetProtection.SuspendLayout();
@@ -467,7 +467,7 @@ namespace Visual_Text_Converter
         private System.Windows.Forms.Label lblXlsXFootline;
         private System.Windows.Forms.TextBox txtXlsXHeaderLeft;
         private System.Windows.Forms.Label lblXlsXHeadline;
-        private Toolbox.BFileType bftXLSX;
+        private BFileType bftXLSX;
         private System.Windows.Forms.TableLayoutPanel tlpHeaderFooter;
         private System.Windows.Forms.HelpProvider hlpXlsx;
         private OptionsHeader usrHeader;

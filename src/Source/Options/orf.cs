@@ -40,7 +40,7 @@ namespace Visual_Text_Converter
             {
                 return txtRtfHeadLine.Text.Trim() != UserSettings.RtfHeadLine || txtRtfFootLine.Text.Trim() != UserSettings.RtfFootLine ||
                        cmbRtfFontName.SelectedIndex != (int)UserSettings.RtfFontName || cmbRtfFontStyle.SelectedIndex != (int)UserSettings.RtfFontStyle ||
-                       cmbRtfFontSize.SelectedIndex != this.OptionsFontSize.IndexOf(UserSettings.RtfFontSize);
+                       cmbRtfFontSize.SelectedIndex != OptionsFontSize.IndexOf(UserSettings.RtfFontSize);
             }
         }
         public OptionsRTF()
@@ -52,7 +52,7 @@ namespace Visual_Text_Converter
             cmbRtfFontName.Items.AddRange(RTF.RawFonts.ToNameArray());
             cmbRtfFontName.SelectedIndex = (int)UserSettings.RtfFontName;
             cmbRtfFontStyle.SelectedIndex = (int)UserSettings.RtfFontStyle;
-            cmbRtfFontSize.SelectedIndex = this.OptionsFontSize.IndexOf(UserSettings.RtfFontSize);
+            cmbRtfFontSize.SelectedIndex = OptionsFontSize.IndexOf(UserSettings.RtfFontSize);
         }
 
         #region Eventhandling
@@ -110,14 +110,14 @@ namespace Visual_Text_Converter
             {
                 UserSettings.RtfFontStyle = (OptionsFontStyle)cmbRtfFontStyle.SelectedIndex;
             }
-            if (cmbRtfFontSize.SelectedIndex != this.OptionsFontSize.IndexOf(UserSettings.RtfFontSize))
+            if (cmbRtfFontSize.SelectedIndex != OptionsFontSize.IndexOf(UserSettings.RtfFontSize))
             {
-                UserSettings.RtfFontSize = this.OptionsFontSize.GetHeight(cmbRtfFontSize.SelectedIndex);
+                UserSettings.RtfFontSize = OptionsFontSize.GetHeight(cmbRtfFontSize.SelectedIndex);
             }
         }
         public object GetConvertObject()
         {
-            return new RTF.ConvertParameter(txtRtfHeadLine.Text.Trim(), txtRtfFootLine.Text.Trim(), (RTF.RTFFont)cmbRtfFontName.SelectedIndex, (OptionsFontStyle)cmbRtfFontStyle.SelectedIndex, this.OptionsFontSize.GetHeight(cmbRtfFontSize.SelectedIndex));
+            return new RTF.ConvertParameter(txtRtfHeadLine.Text.Trim(), txtRtfFootLine.Text.Trim(), (RTF.RTFFont)cmbRtfFontName.SelectedIndex, (OptionsFontStyle)cmbRtfFontStyle.SelectedIndex, OptionsFontSize.GetHeight(cmbRtfFontSize.SelectedIndex));
         }
         #endregion
         #region from UserControl

@@ -104,7 +104,7 @@ namespace Visual_Text_Converter
 								UserSettings.PdfFootline, UserSettings.PdfLandscape, UserSettings.PdfTypeFace,
 								UserSettings.PdfFontStyle, UserSettings.PdfFontSize, UserSettings.PdfPageSize,
 								(decimal)UserSettings.PdfPageWidth, (decimal)UserSettings.PdfPageHeight));
-			return false;
+			return true;
 		}
 
 		/// <summary>
@@ -120,7 +120,7 @@ namespace Visual_Text_Converter
 			PdfColumnItemCollection columnItems = new PdfColumnItemCollection(columnFormats.Length);
 			uint fontSize = Convert.ToUInt32(convert.PdfFontSize.ToString().TrimStart('_'));
 			PdfFontDict fontDictHead = new PdfFontDict("T1", convert.PdfTypeFace,
-				convert.PdfFontStyle == OptionsFontStyle.Italic ? OptionsFontStyle.BoldItalic : OptionsFontStyle.Bold);
+				convert.PdfFontStyle == OptionsFontStyle.Italic ? OptionsFontStyle.Bold_Italic : OptionsFontStyle.Bold);
 			PdfFontDict fontDictText = new PdfFontDict("T2", convert.PdfTypeFace, convert.PdfFontStyle);
 
 			for (int r = 0; r < Rows.Count; r++)

@@ -118,7 +118,7 @@ namespace Visual_Text_Converter
         this.brgMaxDecimal = new System.Windows.Forms.GroupBox();
         this.lblFixFloatingPoint = new System.Windows.Forms.Label();
         this.brgHeaderType = new Toolbox.BRadioGroup();
-        this.bftDBF = new Toolbox.BFileType(this.components);
+        this.bftDBF = new BFileType(this.components);
         this.usrHeader = new Visual_Text_Converter.OptionsHeader();
         ((System.ComponentModel.ISupportInitialize)(this.nudFixFloatingPoint)).BeginInit();
         this.brgMaxDecimal.SuspendLayout();
