@@ -264,7 +264,7 @@ namespace Visual_Text_Converter
 		/// </summary>
 		/// <param name="password">Password</param>
 		/// <returns>PasswordHash</returns>
-		private string GetPasswordHash(string password)
+		internal static string GetPasswordHash(string password)
 		{
 			ushort value = 0;
 			byte[] bytes = Encoding.ASCII.GetBytes(password);
