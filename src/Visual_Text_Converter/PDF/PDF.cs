@@ -77,8 +77,8 @@ namespace Visual_Text_Converter
 		private string GetExpandHeadFootLine(string text, uint page, uint pages, DateTime dateTime)
 		{
 			StringBuilder dummy = new StringBuilder(text);
-			dummy.Replace("&SEITE", page.ToString());
 			dummy.Replace("&SEITEN", pages.ToString());
+			dummy.Replace("&SEITE", page.ToString());
 			dummy.Replace("&DATUM", dateTime.ToShortDateString());
 			dummy.Replace("&ZEIT", dateTime.ToShortTimeString());
 			dummy.Replace("&PFAD", Path.GetDirectoryName(Project.OutputFile));
