@@ -221,7 +221,7 @@ namespace Visual_Text_Converter
 			PdfTableParams tableParams = null;
 
 			uint yPos = (uint)(fontSize * 1.5);
-			uint linesPerPage = ((uint)convert.PdfPageHeight - 20 - (yPos * 4)) / yPos;
+			uint linesPerPage = ((uint)((convert.PdfLandscape ? convert.PdfPageWidth : convert.PdfPageHeight) * 72 / 25.4m) - 20 - (yPos * 4)) / yPos;
 			uint maxTables = (uint)(Rows.Count - Project.ConvertParameter.HeaderLines);
 
 			uint nTables = 1;
