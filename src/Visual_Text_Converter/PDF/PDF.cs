@@ -136,6 +136,8 @@ namespace Visual_Text_Converter
 						{
 							text = Project.ConvertParameter.HeaderLines > 0 ? value.ToString() : CreateHeader(c);
 							columnItems[c] = new PdfColumnItem(columnFormats[c].Fomat, text);
+							if (Project.ConvertParameter.HeaderLines == 0) // die erste Zeile ist auch Daten
+								columnItems[c].Width = fontDictText.GetTextWidth(value.ToString(), fontSize);
 							switch (columnFormats[c].Fomat)
 							{
 								case ItemFormat.Standard:
@@ -160,7 +162,7 @@ namespace Visual_Text_Converter
 					}
 					else if (r == 0)
 					{
-						text = Project.ConvertParameter.HeaderLines == 0 ? "" : CreateHeader(c);
+						text = Project.ConvertParameter.HeaderLines > 0 ? "" : CreateHeader(c);
 						columnItems[c] = new PdfColumnItem(columnFormats[c].Fomat, text);
 						fontDictUser = fontDictHead;
 					}
