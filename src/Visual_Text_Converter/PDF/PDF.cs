@@ -77,8 +77,8 @@ namespace Visual_Text_Converter
 		private string GetExpandHeadFootLine(string text, uint page, uint pages, DateTime dateTime)
 		{
 			StringBuilder dummy = new StringBuilder(text);
-			dummy.Replace("&SEITE", page.ToString());
 			dummy.Replace("&SEITEN", pages.ToString());
+			dummy.Replace("&SEITE", page.ToString());
 			dummy.Replace("&DATUM", dateTime.ToShortDateString());
 			dummy.Replace("&ZEIT", dateTime.ToShortTimeString());
 			dummy.Replace("&PFAD", Path.GetDirectoryName(Project.OutputFile));
@@ -136,6 +136,8 @@ namespace Visual_Text_Converter
 						{
 							text = Project.ConvertParameter.HeaderLines > 0 ? value.ToString() : CreateHeader(c);
 							columnItems[c] = new PdfColumnItem(columnFormats[c].Fomat, text);
+							if (Project.ConvertParameter.HeaderLines == 0) // die erste Zeile ist auch Daten
+								columnItems[c].Width = fontDictText.GetTextWidth(value.ToString(), fontSize);
 							switch (columnFormats[c].Fomat)
 							{
 								case ItemFormat.Standard:
@@ -160,7 +162,7 @@ namespace Visual_Text_Converter
 					}
 					else if (r == 0)
 					{
-						text = Project.ConvertParameter.HeaderLines == 0 ? "" : CreateHeader(c);
+						text = Project.ConvertParameter.HeaderLines > 0 ? "" : CreateHeader(c);
 						columnItems[c] = new PdfColumnItem(columnFormats[c].Fomat, text);
 						fontDictUser = fontDictHead;
 					}
@@ -221,7 +223,7 @@ namespace Visual_Text_Converter
 			PdfTableParams tableParams = null;
 
 			uint yPos = (uint)(fontSize * 1.5);
-			uint linesPerPage = ((uint)convert.PdfPageHeight - 20 - (yPos * 4)) / yPos;
+			uint linesPerPage = ((uint)((convert.PdfLandscape ? convert.PdfPageWidth : convert.PdfPageHeight) * 72 / 25.4m) - 20 - (yPos * 4)) / yPos;
 			uint maxTables = (uint)(Rows.Count - Project.ConvertParameter.HeaderLines);
 
 			uint nTables = 1;
