@@ -91,7 +91,7 @@ namespace Visual_Text_Converter
 			{
 				foreach (DataColumn column in data.Columns)
 				{
-					if (column.DataType == typeof(string))
+					if (row[column] is string)
 					{
 						object cellValue = row[column];
 						if (!(cellValue is DBNull))
@@ -288,7 +288,7 @@ namespace Visual_Text_Converter
 			if (FN.IsNullOrEmpty(text))
 				return "";
 
-			return align + text.Trim();
+			return ChangeText("&" + align + text.Trim());
 		}
 
 		/// <summary>
@@ -298,7 +298,7 @@ namespace Visual_Text_Converter
 		/// <returns>XML value</returns>
 		private string ChangeText(object obj)
 		{
-			string value = Convert.ToString(obj);
+			string value = Convert.ToString(obj, System.Globalization.CultureInfo.InvariantCulture);
 			if (FN.IsNullOrEmpty(value))
 				return "";
 
@@ -339,7 +339,7 @@ namespace Visual_Text_Converter
 		/// <param name="convert">ConverterParameters.</param>
 		private void WriteXlsXFile(string fileName, DataTable table, ConvertParameter convert)
 		{
-			var tempDir = Path.Combine(Path.GetTempPath(),  "tmpXlsx");
+			var tempDir = Path.Combine(Path.GetTempPath(),  Path.GetRandomFileName());
 			var tempFile = Path.GetTempFileName();
 			
 			try
@@ -359,10 +359,10 @@ namespace Visual_Text_Converter
 
 				var lookupTable = new Hashtable();
 				var stringTable = CreateStringTables(table, ref lookupTable);
-				File.Delete(Path.Combine(tempDir, @"xl\sharedStrings.xml"));
-				File.WriteAllText(Path.Combine(tempDir, @"xl\sharedStrings.xml"), GetStringTable(stringTable), UTF8Encoding.UTF8);
-				File.Delete(Path.Combine(tempDir, @"xl\worksheets\sheet1.xml"));
-				File.WriteAllText(Path.Combine(tempDir, @"xl\worksheets\sheet1.xml"), GetWorksheet(table, lookupTable, convert), UTF8Encoding.UTF8);
+				File.Delete(Path.Combine(tempDir, "xl", "sharedStrings.xml"));
+				File.WriteAllText(Path.Combine(tempDir, "xl", "sharedStrings.xml"), GetStringTable(stringTable), UTF8Encoding.UTF8);
+				File.Delete(Path.Combine(tempDir, "xl", "worksheets", "sheet1.xml"));
+				File.WriteAllText(Path.Combine(tempDir, "xl", "worksheets", "sheet1.xml"), GetWorksheet(table, lookupTable, convert), UTF8Encoding.UTF8);
 				
 				ZipFile.CreateFromDirectory(tempDir, fileName);
 			}
