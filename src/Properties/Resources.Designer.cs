@@ -28,5 +28,10 @@ namespace Visual_Text_Converter.Properties
         /// Vorlage der XLSX-Arbeitsmappe.
         /// </summary>
         internal static byte[] XLSX_Template { get { return (byte[])_resourceManager.GetObject("XLSX_Template"); } }
+
+        /// <summary>
+        /// Vorlage der ODS-Tabelle: mimetype (unkomprimiert, erster Eintrag) und META-INF/manifest.xml.
+        /// </summary>
+        internal static byte[] ODS_Template { get { return (byte[])_resourceManager.GetObject("ODS_Template"); } }
     }
 }
