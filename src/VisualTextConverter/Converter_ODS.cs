@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Security;
@@ -65,7 +66,7 @@ namespace Visual_Text_Converter
                     if (cell == null)
                         content.Append("<table:table-cell/>");
                     else if (cell is DateTime)
-                        content.AppendFormat("<table:table-cell table:style-name=\"ce1\" office:value-type=\"date\" office:date-value=\"{0:yyyy-MM-dd}\"/>", cell);
+                        content.AppendFormat(CultureInfo.InvariantCulture, "<table:table-cell table:style-name=\"ce1\" office:value-type=\"date\" office:date-value=\"{0:yyyy-MM-dd}\"/>", cell);
                     else if (cell is string)
                         content.AppendFormat("<table:table-cell office:value-type=\"string\"><text:p>{0}</text:p></table:table-cell>", SecurityElement.Escape((string)cell));
                     else
