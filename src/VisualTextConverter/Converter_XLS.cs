@@ -75,9 +75,17 @@ namespace Visual_Text_Converter
             for (int i = 0; i < texts.Length; i++)
             {
                 if (!FN.IsNullOrEmpty(texts[i]))
-                    result += "&" + "LCR"[i] + Regex.Replace(texts[i].Trim(), "&[SADUPNB]", m => "&" + "PNDTZFA"["SADUPNB".IndexOf(m.Value[1])]);
+                    result += "&" + "LCR"[i] + ToSheetCodes(texts[i].Trim());
             }
             return result;
+        }
+
+        /// <summary>
+        /// Die Platzhalter der Optionsseite als Excel-Codes.
+        /// </summary>
+        internal static string ToSheetCodes(string text)
+        {
+            return Regex.Replace(text, "&[SADUPNB]", m => "&" + "PNDTZFA"["SADUPNB".IndexOf(m.Value[1])]);
         }
 
         /// <summary>

@@ -179,6 +179,7 @@ namespace Visual_Text_Converter
 
 			if (convert.GridLines)
 				xml.Append("<printOptions gridLines=\"1\"/>");
+			xml.Append("<pageMargins left=\"0.7\" right=\"0.7\" top=\"0.78740157499999996\" bottom=\"0.78740157499999996\" header=\"0.3\" footer=\"0.3\"/>");
 			if (headerInfo.Length > 0 || footerInfo.Length > 0)
 			{
 				xml.Append("<headerFooter>");
@@ -189,7 +190,6 @@ namespace Visual_Text_Converter
 				xml.Append("</headerFooter>");
 			}
 
-			xml.Append("<pageMargins left=\"0.7\" right=\"0.7\" top=\"0.78740157499999996\" bottom=\"0.78740157499999996\" header=\"0.3\" footer=\"0.3\"/>");
 			xml.Append("</worksheet>");
 
 			return xml.ToString();
@@ -288,7 +288,7 @@ namespace Visual_Text_Converter
 			if (FN.IsNullOrEmpty(text))
 				return "";
 
-			return ChangeText("&" + align + text.Trim());
+			return ChangeText("&" + align + XLS.ToSheetCodes(text.Trim()));
 		}
 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace VisualTextConverter.Tests
         {
             UserSettings.XlsXHeaderLeft = "Kunden & Co";
             UserSettings.XlsXHeaderCenter = UserSettings.XlsXHeaderRight = UserSettings.XlsXFooterLeft = UserSettings.XlsXFooterRight = "";
-            UserSettings.XlsXFooterCenter = "&P";
+            UserSettings.XlsXFooterCenter = "&S";
             UserSettings.XlsXSheetProtection = true;
             UserSettings.XlsXSheetProtectionPassword = "";
             UserSettings.XlsXGridLines = true;
