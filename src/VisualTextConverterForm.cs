@@ -70,7 +70,7 @@ namespace Visual_Text_Converter
                    menMenu.LastFiles = files.ToArray();
                }
                // Wiederherstellung des zuletzt geladenen Projects
-               if( File.Exists( UserSettings.ProjectFileName ) )
+               if( UserSettings.GeneralStartLastDB && File.Exists( UserSettings.ProjectFileName ) )
                    ProjectFile.Load( UserSettings.ProjectFileName );
 
                FN.ReloadProjects();
@@ -315,9 +315,9 @@ namespace Visual_Text_Converter
 
         private void lsvProjects_ItemChecked( object sender , ItemCheckedEventArgs e )
         {
-            if( lsvProjects.FocusedItem != null )
+            if( e.Item != null )
             {
-                Project project = (Project)lsvProjects.FocusedItem.Tag;
+                Project project = (Project)e.Item.Tag;
                 if( project != null )
                 {
                     project.Activated = e.Item.Checked;

@@ -371,6 +371,8 @@ namespace Visual_Text_Converter {
                     return false;
                 }
                 list.Remove(fileName);
+                Program.MainForm.menMenu.LastFiles = list.ToArray();
+                return false;
             }
             Program.MainForm.menMenu.LastFiles = list.ToArray();
             UserSettings.ProjectFileName = fileName;
