@@ -155,7 +155,6 @@ namespace Visual_Text_Converter
             // tabGeneral
             // 
             this.tabGeneral.Controls.Add(this.scrGeneral);
-            this.tabGeneral.ImageKey = "(Keine)";
             this.tabGeneral.Location = new System.Drawing.Point(4, 22);
             this.tabGeneral.Name = "tabGeneral";
             this.tabGeneral.Size = new System.Drawing.Size(641, 451);
