@@ -70,7 +70,6 @@ namespace Visual_Text_Converter {
             // menFileNew
             // 
             this.menFileNew.Name = "menFileNew";
-            this.menFileNew.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N)));
             this.menFileNew.Size = new System.Drawing.Size(200, 22);
             this.menFileNew.Text = "&Neu";
             this.menFileNew.Click += new System.EventHandler(this.menFileNew_Click);
@@ -78,7 +77,6 @@ namespace Visual_Text_Converter {
             // menFileOpen
             // 
             this.menFileOpen.Name = "menFileOpen";
-            this.menFileOpen.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
             this.menFileOpen.Size = new System.Drawing.Size(200, 22);
             this.menFileOpen.Text = "Ö&ffnen...";
             this.menFileOpen.Click += new System.EventHandler(this.menFileOpen_Click);
@@ -92,7 +90,6 @@ namespace Visual_Text_Converter {
             // 
             this.menFileSave.Enabled = false;
             this.menFileSave.Name = "menFileSave";
-            this.menFileSave.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
             this.menFileSave.Size = new System.Drawing.Size(200, 22);
             this.menFileSave.Text = "&Speichern";
             this.menFileSave.Click += new System.EventHandler(this.menFileSave_Click);
@@ -139,7 +136,6 @@ namespace Visual_Text_Converter {
             // menHelp
             // 
             this.menHelp.Name = "menHelp";
-            this.menHelp.ShortcutKeys = System.Windows.Forms.Keys.F1;
             this.menHelp.Size = new System.Drawing.Size(160, 22);
             this.menHelp.Text = "&Hilfethemen";
             this.menHelp.Click += new System.EventHandler(this.menHelp_Click);
