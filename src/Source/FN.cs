@@ -254,6 +254,7 @@ namespace Visual_Text_Converter {
                 if (success) {
                     var sb = new StringBuilder();
                     sb.AppendFormat("Die Datei '{0}' wurde erfolgreich erzeugt.", project.OutputFile);
+                    WriteLog(sb.ToString(), false);
                     if (Program.RunGUI) {
                         string progId = null;
                         if (AssociatedProgram.GetAssociatedProgram(Path.GetExtension(project.OutputFile), ref progId)) {
@@ -267,9 +268,6 @@ namespace Visual_Text_Converter {
                         else {
                             MessageBox.Show(Program.MainForm, sb.ToString(), Program.MainForm.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
-                    }
-                    else {
-                        WriteLog(sb.ToString(), false);
                     }
                 }
             }
