@@ -88,7 +88,7 @@ namespace Visual_Text_Converter
 								sqlTypes[y].DataType = value.GetType();
 
 							if (sqlTypes[y].DataType != typeof(string) && sqlTypes[y].DataType != value.GetType())
-								sqlTypes[y].DataType = typeof(string);
+								sqlTypes[y].DataType = (sqlTypes[y].DataType == typeof(int) || sqlTypes[y].DataType == typeof(double)) && (value is int || value is double) ? typeof(double) : typeof(string);
 						}
 
 						// - width -
@@ -217,12 +217,15 @@ namespace Visual_Text_Converter
 							}
 						}
 					}
-					this.WriteLine(")");
+					// - Komma nach der letzten Spalte entfernen -
+					this.OutputStream.Flush();
+					this.OutputStream.BaseStream.SetLength(this.OutputStream.BaseStream.Length - 1 - this.OutputStream.NewLine.Length);
+					this.WriteLine(this.OutputStream.NewLine + ");");
 				}
 			}
 
 			// - Inserts -
-			for (int i = 0; i < this.Rows.Count; i++)
+			for (int i = 1; i < this.Rows.Count; i++)
 			{
 				var values = new String[columns.Length];
 				for (int y = 0; y < columns.Length; y++)
@@ -235,7 +238,7 @@ namespace Visual_Text_Converter
 					}
 					else if (value is int || value is double)
 					{
-						values[y] = value.ToString();
+						values[y] = this.ToString(value, true);
 					}
 					else if (value is DateTime)
 					{
@@ -254,7 +257,7 @@ namespace Visual_Text_Converter
 								values[y] = String.Format("'{0:yyyy-MM-dd HH:mm:ss.000}'", value);
 								break;
 							case SQLDataType.MySQL:
-								values[y] = String.Format("Data_Format('{0:yyyy-MM-dd HH.mm.ss}', '%Y-%m-%d %H.%i.%s')", value);
+								values[y] = String.Format("STR_TO_DATE('{0:yyyy-MM-dd HH.mm.ss}', '%Y-%m-%d %H.%i.%s')", value);
 								break;
 							case SQLDataType.Oracle:
 								values[y] = String.Format("To_Date('{0:yyyy-MM-dd HH.mm.ss}', 'YYYY-MM-DD HH24:MI:SS')", value);
@@ -266,11 +269,11 @@ namespace Visual_Text_Converter
 					}
 					else
 					{
-						values[y] = String.Format("'{0}'", value.ToString().Replace("'", "''"));
+						values[y] = String.Format("'{0}'", (convert.DataType == SQLDataType.MySQL ? value.ToString().Replace(@"\", @"\\") : value.ToString()).Replace("'", "''"));
 					}
 				}
 
-				this.WriteLine("INSERT INTO {0} VALUES({1})", convert.TableName, String.Join(", ", values));
+				this.WriteLine("INSERT INTO {0} VALUES({1});", convert.TableName, String.Join(", ", values));
 			}
 
 			this.Close();
