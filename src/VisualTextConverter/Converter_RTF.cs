@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace Visual_Text_Converter
@@ -14,6 +16,9 @@ namespace Visual_Text_Converter
         public enum RTFFont
         {
             Arial = 0,
+            CourierNew = 1,
+            TimesNewRoman = 2,
+            Verdana = 3,
         }
 
         /// <summary>
@@ -21,9 +26,22 @@ namespace Visual_Text_Converter
         /// </summary>
         internal static class RawFonts
         {
+            /// <summary>
+            /// Schriftfamilie und Name, wie sie in der Schrifttabelle stehen.
+            /// </summary>
+            internal static readonly string[] Items = { @"\fswiss Arial", @"\fmodern Courier New", @"\froman Times New Roman", @"\fswiss Verdana" };
+
             internal static string[] ToNameArray()
             {
-                return Enum.GetNames(typeof(RTFFont));
+                return Items.Select(item => item.Substring(item.IndexOf(' ') + 1)).ToArray();
+            }
+
+            /// <summary>
+            /// Die Schrifttabelle: \f0 … in der Reihenfolge von RTFFont.
+            /// </summary>
+            internal static string ToFontTable()
+            {
+                return @"{\fonttbl" + String.Concat(Items.Select((item, index) => String.Format(@"{{\f{0}{1};}}", index, item))) + "}";
             }
         }
 
@@ -67,7 +85,50 @@ namespace Visual_Text_Converter
 
         private void DoSave(ConvertParameter convert)
         {
-            throw new NotImplementedException();
+            int count = Project.ConvertParameter.ColumnCollection.ToNotSkiped().Length;
+            var now = DateTime.Now;
+            // - Schrift, Größe (halbe Punkte) und Stil für Text, Kopf- und Fußzeile -
+            string font = String.Format(@"\f{0}\fs{1}{2}{3}", (int)convert.FontName, convert.FontSize * 2,
+                convert.FontStyle == OptionsFontStyle.Bold || convert.FontStyle == OptionsFontStyle.Bold_Italic ? @"\b" : "",
+                convert.FontStyle == OptionsFontStyle.Italic || convert.FontStyle == OptionsFontStyle.Bold_Italic ? @"\i" : "");
+            WriteLine(@"{\rtf1\ansi\ansicpg1252\deff0" + RawFonts.ToFontTable());
+            WriteLine(font);
+            if (!FN.IsNullOrEmpty(convert.HeadLine))
+                WriteLine(@"{{\header\pard{0} {1}\par}}", font, Escape(GetExpandHeadFootLine(convert.HeadLine, now)));
+            if (!FN.IsNullOrEmpty(convert.FootLine))
+                WriteLine(@"{{\footer\pard{0} {1}\par}}", font, Escape(GetExpandHeadFootLine(convert.FootLine, now)));
+
+            // - Tabelle: Spalten gleich breit über 9000 twips -
+            string cells = String.Concat(Enumerable.Range(1, count).Select(y => @"\cellx" + (y * 9000 / count)));
+            foreach (var row in Rows)
+                WriteLine(@"\trowd\trgaph70{0}\pard\intbl {1}\row", cells,
+                    String.Concat(Enumerable.Range(0, count).Select(y => Escape(row[y] == null ? "" : ToString(row[y])) + @"\cell ")));
+            WriteLine(@"\pard\par}");
+            Close();
+        }
+
+        private string GetExpandHeadFootLine(string text, DateTime dateTime)
+        {
+            return text.Replace("&DATUM", dateTime.ToShortDateString()).Replace("&ZEIT", dateTime.ToShortTimeString())
+                .Replace("&PFAD", Path.GetDirectoryName(Project.OutputFile)).Replace("&DATEI", Path.GetFileName(Project.OutputFile));
+        }
+
+        /// <summary>
+        /// \, { und } mit \ davor, Zeichen über ASCII als \uN?.
+        /// </summary>
+        private static string Escape(string text)
+        {
+            var result = new StringBuilder();
+            foreach (char c in text)
+            {
+                if (c == '\\' || c == '{' || c == '}')
+                    result.Append('\\').Append(c);
+                else if (c > 127)
+                    result.Append(@"\u").Append((short)c).Append('?');
+                else
+                    result.Append(c);
+            }
+            return result.ToString();
         }
     }
 }
