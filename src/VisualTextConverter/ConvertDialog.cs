@@ -63,6 +63,7 @@ namespace Visual_Text_Converter {
          this._convert4.Dock = this._convert3.Dock = this._convert2.Dock = this._convert1.Dock = DockStyle.Fill;
          _convert2.Visible = _convert3.Visible = _convert4.Visible = false;
 
+         _convert4.Columns = _convertParameter.ColumnCollection;
          _convert1.IsOriginFileTypeFixed = _convertParameter.IsOriginFileTypeFixed;
          _convert1.StartWithLine = _convertParameter.StartWithLine + 1;
          _convert1.HeaderLines = _convertParameter.HeaderLines;
@@ -73,7 +74,6 @@ namespace Visual_Text_Converter {
          _convert3.UmpteenSeparatorAsOne = _convertParameter.UmpteenSeparatorAsOne;
          _convert3.TextDistinctiveMark = _convertParameter.TextDistinctiveMark;
 
-         _convert4.Columns = _convertParameter.ColumnCollection;
          _convert4.FormatChanged += delegate { panDataArea.Refresh(); };
 
          _saptions = _convert4.FormatNames;
@@ -153,6 +153,7 @@ namespace Visual_Text_Converter {
 
             if (!_convert1.Visible) {
                if (_convert1.IsOriginFileTypeFixed) {
+                  _convert4.Columns.Columns.RemoveAll(column => column.Width == 0);
                   if (maxLen != 0 && _convert4.Columns.Columns.Count == 0) {
                      _convert4.Columns.Columns.Add(new ColumnFormat(maxLen));
                   }
@@ -659,6 +660,7 @@ namespace Visual_Text_Converter {
                int[] positionArray = this._convert4.Columns.ToPositionArray();
                for (int idx = 0; idx < positionArray.Length; idx++) {
                   if (posX == positionArray[idx]) {
+                     this._mouseOriginIndex = -1;
                      return;
                   }
                }
