@@ -2,7 +2,6 @@
 using System.Windows.Forms;
 namespace Visual_Text_Converter
 {
-    public class ProjectDialog : Form { public ProjectDialog(Project project) { } }
     public class PreviewDialog : Form { public PreviewDialog(Project project) { } }
     public class LogFileDialog : Form { }
 }
