@@ -43,7 +43,6 @@ namespace Visual_Text_Converter {
 
         public OptionsHeader() {
             this.InitializeComponent();
-            this.pictInfoTop.Image = new Bitmap(typeof(PictureBox), "PictureBox.Loading.bmp");
             this.lblInfoTextTop.Text = "Text";
             this.lblInfoTopDesc.Text = "Description";
         }

@@ -64,6 +64,7 @@ namespace Visual_Text_Converter
             this.usrXLSX = new Visual_Text_Converter.OptionsXLSX();
             this.tabTable = new System.Windows.Forms.TabPage();
             this.scrTable = new System.Windows.Forms.ScrollableControl();
+            this.usrYAML = new Visual_Text_Converter.OptionsYAML();
             this.usrBSON = new Visual_Text_Converter.OptionsBSON();
             this.usrODS = new Visual_Text_Converter.OptionsODS();
             this.hlpOptions = new System.Windows.Forms.HelpProvider();
@@ -155,7 +156,6 @@ namespace Visual_Text_Converter
             // tabGeneral
             // 
             this.tabGeneral.Controls.Add(this.scrGeneral);
-            this.tabGeneral.ImageKey = "(Keine)";
             this.tabGeneral.Location = new System.Drawing.Point(4, 22);
             this.tabGeneral.Name = "tabGeneral";
             this.tabGeneral.Size = new System.Drawing.Size(641, 451);
@@ -485,6 +485,7 @@ namespace Visual_Text_Converter
             // 
             this.scrTable.AutoScroll = true;
             this.scrTable.BackColor = System.Drawing.Color.White;
+            this.scrTable.Controls.Add(this.usrYAML);
             this.scrTable.Controls.Add(this.usrBSON);
             this.scrTable.Controls.Add(this.usrODS);
             this.scrTable.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -492,6 +493,16 @@ namespace Visual_Text_Converter
             this.scrTable.Name = "scrTable";
             this.scrTable.Size = new System.Drawing.Size(641, 451);
             this.scrTable.TabIndex = 1;
+            // 
+            // usrYAML
+            // 
+            this.usrYAML.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usrYAML.Location = new System.Drawing.Point(0, 374);
+            this.usrYAML.Name = "usrYAML";
+            this.usrYAML.Padding = new System.Windows.Forms.Padding(12);
+            this.usrYAML.Size = new System.Drawing.Size(641, 232);
+            this.usrYAML.TabIndex = 5;
+            this.usrYAML.ItemChanged += new Visual_Text_Converter.EventItemChangedHandler(this.Controls_ItemChanged);
             // 
             // usrBSON
             // 
@@ -729,6 +740,7 @@ namespace Visual_Text_Converter
         private OptionsXLS usrXLS;
         private OptionsJSON usrJSON;
         private OptionsBSON usrBSON;
+        private OptionsYAML usrYAML;
         private OptionsODS usrODS;
         private OptionsXLSX usrXLSX;
         private OptionsSYLK usrSYLK;
