@@ -113,8 +113,8 @@ namespace Visual_Text_Converter
             InitializeComponent();
 
             FileTypeIndex = UserSettings.CsvFileTypes;
-            SeparatorIndex = UserSettings.CsvSeparator;
             txtCsvSeparatorOther.Text = UserSettings.CsvSeparatorOther;
+            SeparatorIndex = UserSettings.CsvSeparator;
             ckbCsvFormated.Checked = UserSettings.CsvFormated;
             ckbCsvNoUsDecimalSeparator.Checked = UserSettings.CsvNoUsDecimalSeparator;
         }
