@@ -150,7 +150,8 @@ namespace Visual_Text_Converter
             "\\",
             "]",
             "^",
-            "_{",
+            "_",
+            "{",
             "|",
             "}",
             "~"});
