@@ -66,7 +66,7 @@ namespace Visual_Text_Converter {
         internal abstract bool Save();
 
         /// <summary>
-        /// Zeichensatz der Eingabedatei, wie im Import-Assistenten.
+        /// Zeichensatz der Eingabedatei nach ihrer Herkunft; für den Import-Assistenten und die Konverter.
         /// </summary>
         internal static Encoding GetInputEncoding(FileOrigin fileOrigin) {
             switch (fileOrigin) {

@@ -96,21 +96,7 @@ namespace Visual_Text_Converter {
       private void SetInputLines() {
          int maxLen = 0;
          List<string> lines = new List<string>();
-         Encoding encoding = Encoding.Unicode;
-         switch (_convert1.FileOrigin) {
-            case FileOrigin.ASCII:
-               encoding = Encoding.ASCII;
-               break;
-            case FileOrigin.Ansi:
-               encoding = Encoding.GetEncoding("Windows-1252");
-               break;
-            case FileOrigin.OEM:
-               encoding = Encoding.GetEncoding("ibm850");
-               break;
-            case FileOrigin.EBSDIC:
-               encoding = Encoding.GetEncoding("IBM01141");
-               break;
-         }
+         Encoding encoding = BaseConverter.GetInputEncoding(_convert1.FileOrigin);
 
          try {
             this._inputStream.Seek(0, SeekOrigin.Begin);
