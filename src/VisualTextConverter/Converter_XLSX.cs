@@ -339,7 +339,7 @@ namespace Visual_Text_Converter
 		/// <param name="convert">ConverterParameters.</param>
 		private void WriteXlsXFile(string fileName, DataTable table, ConvertParameter convert)
 		{
-			var tempDir = Path.Combine(Path.GetTempPath(),  Path.GetRandomFileName());
+			var tempDir = Path.Combine(Path.GetTempPath(),  "tmpXlsx");
 			var tempFile = Path.GetTempFileName();
 			
 			try
