@@ -54,8 +54,8 @@ namespace Visual_Text_Converter {
                 WriteLine("\tDate:\t{0:s}", DateTime.Now);
             }
             string[] strArr = new string[coluParamArr.Length];
-            if (this.Project.ConvertParameter.HeaderLines != 0) {
-                object[] objArr = this.Rows[0];
+            if (this.Rows.Count != 0) {
+                object[] objArr = this.Project.ConvertParameter.HeaderLines != 0 ? this.Rows[0] : new object[0];
                 for (int j = 0; j < coluParamArr.Length; j++) {
                     strArr[j] = (j < objArr.Length) && (objArr[j] != null) ? objArr[j].ToString() : CreateHeader(j);
                 }

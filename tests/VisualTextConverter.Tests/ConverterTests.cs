@@ -91,6 +91,10 @@ namespace VisualTextConverter.Tests
             Assert.Contains("\t\t\tName:\tMüller; Hans", yaml);
             Assert.Contains("\t\t\tBetrag:\t-3.25", yaml);
             Assert.Contains("\t\t\tNotiz:\tnull", yaml);
+
+            Project noCaptions = Sample.Project("YAML", ".yaml");
+            noCaptions.ConvertParameter.HeaderLines = 0;
+            Assert.Contains("\t\t\tA:\tName", Text(noCaptions, "utf-8"));
         }
     }
 }
