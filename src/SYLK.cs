@@ -59,7 +59,7 @@ namespace Visual_Text_Converter
                     }
                     else if (obj2 is double)
                     {
-                        this.WriteLine("C;Y{0};X{1}{2};K{3}", new object[] { lineIndex + 1, i + 1, str, obj2.ToString() });
+                        this.WriteLine("C;Y{0};X{1}{2};K{3}", new object[] { lineIndex + 1, i + 1, str, this.ToString(obj2, true) });
                     }
                     else if (obj2 is string)
                     {
@@ -89,7 +89,7 @@ namespace Visual_Text_Converter
         private void DoSave(ConvertParameter convert)
         {
             ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
-            this.WriteLine("ID;{0}", new object[] { System.Windows.Forms.Application.ProductName });
+            this.WriteLine("ID;P{0}", new object[] { System.Windows.Forms.Application.ProductName });
             this.WriteLine("O;D;V0;K47;G100 0.001");
             if (convert.DefaultFont)
             {

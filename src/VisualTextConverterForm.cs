@@ -119,6 +119,7 @@ namespace Visual_Text_Converter
                     if( FN.SaveFirst() )
                     {
                         Program.Projects.Clear();
+                        UserSettings.ProjectFileName = null;
                         FN.ReloadProjects();
                         FN.SetMenu();
                     }

@@ -51,10 +51,10 @@ namespace Visual_Text_Converter {
             ColumnFormat[] coluParamArr = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
 
             BsonDocument context = new BsonDocument();
-            if (convert.Title != "") {
+            if (!string.IsNullOrEmpty(convert.Title)) {
                 context.Items.Add(new BsonStringItem("Titel", convert.Title));
             }
-            if (convert.Author != "") {
+            if (!string.IsNullOrEmpty(convert.Author)) {
                 context.Items.Add(new BsonStringItem("Autor", convert.Author));
             }
             if (convert.UseDate) {

@@ -45,13 +45,13 @@ namespace Visual_Text_Converter {
 
             WriteLine("---");
             if (convert.Title != "") {
-                WriteLine("\tTitle:\t{0}", convert.Title);
+                WriteLine("  Title: {0}", convert.Title);
             }
             if (convert.Author != "") {
-                WriteLine("\tAuthor:\t{0}", convert.Author);
+                WriteLine("  Author: {0}", convert.Author);
             }
             if (convert.UseDate) {
-                WriteLine("\tDate:\t{0:s}", DateTime.Now);
+                WriteLine("  Date: {0:s}", DateTime.Now);
             }
             string[] strArr = new string[coluParamArr.Length];
             if (this.Rows.Count != 0) {
@@ -62,17 +62,17 @@ namespace Visual_Text_Converter {
             }
 
             double dValue = 0;
-            this.OutputStream.WriteLine("\tRecords:");
+            this.OutputStream.WriteLine("  Records:");
             for (int i = this.Project.ConvertParameter.HeaderLines; i < this.Rows.Count; i++) {
-                this.OutputStream.WriteLine("\t\t-");
+                this.OutputStream.WriteLine("    -");
                 for (int k = 0; k < coluParamArr.Length; k++) {
                     var value = this.Rows[i][k];
                     if (value == null) {
-                        WriteLine("\t\t\t{0}:\tnull", strArr[k]);
+                        WriteLine("      {0}: null", strArr[k]);
                     } else if ((coluParamArr[k].Fomat == ItemFormat.Standard) && Double.TryParse(value.ToString(), out dValue)) {
-                        WriteLine("\t\t\t{0}:\t{1}", strArr[k], dValue.ToString(provider));
+                        WriteLine("      {0}: {1}", strArr[k], dValue.ToString(provider));
                     } else {
-                        WriteLine("\t\t\t{0}:\t{1}", strArr[k], value);
+                        WriteLine("      {0}: {1}", strArr[k], value);
                     }
                 }
             }

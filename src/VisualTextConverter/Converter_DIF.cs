@@ -100,8 +100,8 @@ namespace Visual_Text_Converter
 				{
 					if (value == null)
 					{
-						WriteLine("0,0");
-						WriteLine("V");
+						WriteLine("1,0");
+						WriteLine("\"\"");
 					}
 					else if (value is Int32 || value is Double)
 					{

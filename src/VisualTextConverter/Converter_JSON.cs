@@ -48,9 +48,9 @@ namespace Visual_Text_Converter
             int headerLines = this.Project.ConvertParameter.HeaderLines;
 
             WriteLine("{");
-            if (convert.Title != "")
+            if (!string.IsNullOrEmpty(convert.Title))
                 WriteLine("  \"Titel\": {0},", Quote(convert.Title));
-            if (convert.Author != "")
+            if (!string.IsNullOrEmpty(convert.Author))
                 WriteLine("  \"Autor\": {0},", Quote(convert.Author));
             if (convert.UseDate)
                 WriteLine("  \"Datum\": \"{0:s}\",", DateTime.Now);

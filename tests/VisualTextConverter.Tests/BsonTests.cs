@@ -13,7 +13,7 @@ namespace VisualTextConverter.Tests
         public void BsonFileDecodesIntoTitleDateAndRows()
         {
             UserSettings.BsonTitle = "Kunden";
-            UserSettings.BsonAuthor = "";
+            UserSettings.BsonAuthor = null;
             UserSettings.BsonUseDate = true;
             byte[] bytes = Sample.Convert(Sample.Project("BSON", ".bson"));
 

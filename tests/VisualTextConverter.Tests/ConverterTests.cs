@@ -1,5 +1,7 @@
+using System.Globalization;
 using System.IO;
 using System.Text;
+using System.Threading;
 using Visual_Text_Converter;
 using Xunit;
 
@@ -48,7 +50,12 @@ namespace VisualTextConverter.Tests
         {
             UserSettings.SylkDefaultFont = true;
             UserSettings.SylkNoHeader = UserSettings.SylkNoGridlines = UserSettings.SylkSheetProtection = false;
-            string sylk = Text(Sample.Project("SYLK", ".slk"), "iso-8859-1");
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            string sylk;
+            try { sylk = Text(Sample.Project("SYLK", ".slk"), "iso-8859-1"); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+            Assert.StartsWith("ID;PVisual Text Converter\n", sylk);
             Assert.Contains("C;Y2;X1;K\"M\x1bNHuller;; Hans\"", sylk);
             Assert.Contains("C;Y2;X2;K1234.5", sylk);
             Assert.Contains("C;Y3;X2;K-3.25", sylk);
@@ -61,7 +68,7 @@ namespace VisualTextConverter.Tests
             string dif = Text(Sample.Project("DIF", ".dif"), "ibm850");
             Assert.Contains("LABEL\n1,1\n\"Name\"", dif);
             Assert.Contains("BOT\n1,0\n\"Müller; Hans\"\n0,1234.5\nV\n", dif);
-            Assert.Contains("0,0\nV\n-1,0\nEOD", dif);
+            Assert.Contains("0,12\nV\n1,0\n\"\"\n-1,0\nEOD", dif);
         }
 
         [Fact]
@@ -86,15 +93,17 @@ namespace VisualTextConverter.Tests
         [Fact]
         public void YamlWritesARecordPerDataRow()
         {
+            UserSettings.YamlTitle = "Kunden";
+            UserSettings.YamlAuthor = "";
             UserSettings.YamlUseDate = false;
             string yaml = Text(Sample.Project("YAML", ".yaml"), "utf-8");
-            Assert.Contains("\t\t\tName:\tMüller; Hans", yaml);
-            Assert.Contains("\t\t\tBetrag:\t-3.25", yaml);
-            Assert.Contains("\t\t\tNotiz:\tnull", yaml);
+            Assert.StartsWith("---\n  Title: Kunden\n  Records:\n    -\n      Name: Müller; Hans\n", yaml);
+            Assert.Contains("\n      Betrag: -3.25\n", yaml);
+            Assert.Contains("\n      Notiz: null\n", yaml);
 
             Project noCaptions = Sample.Project("YAML", ".yaml");
             noCaptions.ConvertParameter.HeaderLines = 0;
-            Assert.Contains("\t\t\tA:\tName", Text(noCaptions, "utf-8"));
+            Assert.Contains("\n      A: Name\n", Text(noCaptions, "utf-8"));
         }
     }
 }

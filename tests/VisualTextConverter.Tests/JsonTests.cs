@@ -11,7 +11,7 @@ namespace VisualTextConverter.Tests
         public void JsonFileHoldsTitleAndRows()
         {
             UserSettings.JsonTitle = "Kunden \"A\\B\"";
-            UserSettings.JsonAuthor = "";
+            UserSettings.JsonAuthor = null;
             UserSettings.JsonUseDate = false;
             byte[] bytes = Sample.Convert(Sample.Project("JSON", ".json"));
 

@@ -45,11 +45,13 @@ namespace VisualTextConverter.Tests
         public void FileNewEmptiesTheList()
         {
             VisualTextConverterForm form = Window(new Project { Name = "A" });
+            UserSettings.ProjectFileName = Path.GetTempFileName();
 
             Command(form, MenuItemType.FileNew);
 
             Assert.Equal(0, Program.Projects.Count);
             Assert.Empty(form.lsvProjects.Items);
+            Assert.Null(UserSettings.ProjectFileName);
         }
 
         [Fact]
