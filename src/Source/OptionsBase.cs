@@ -7,5 +7,30 @@ namespace Visual_Text_Converter {
         public int CompareTo(object obj) {
             return string.Compare(obj == null ? "" : ((Control)obj).Name, this.Name);
         }
+
+        // Mono skaliert die Seite schon im eigenen Konstruktor; die Höhe, die der Dialog ihr danach gibt, ist unskaliert:
+        // beim Skalieren des Dialogs auch sie skalieren, nicht nur die Lage.
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified) {
+            base.ScaleControl(factor, specified | BoundsSpecified.Height);
+        }
+
+        // Die Werkzeugleisten der Platzhalter sind für die Menüschrift von Windows bemessen: wie in Menu die Schrift der Seite.
+        protected override void OnLoad(EventArgs e) {
+            base.OnLoad(e);
+            SetToolStripFont(this);
+        }
+
+        private void SetToolStripFont(Control control) {
+            foreach (Control child in control.Controls) {
+                if (child is ToolStrip) {
+                    foreach (ToolStripItem item in ((ToolStrip)child).Items) {
+                        item.Font = Font;
+                    }
+                }
+                else {
+                    SetToolStripFont(child);
+                }
+            }
+        }
     }
 }

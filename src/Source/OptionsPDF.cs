@@ -377,7 +377,7 @@ namespace Visual_Text_Converter
             this.nudPdfPageHeight.Name = "nudPdfPageHeight";
             this.nudPdfPageHeight.Size = new System.Drawing.Size(91, 20);
             this.nudPdfPageHeight.TabIndex = 6;
-            this.nudPdfPageHeight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudPdfPageHeight.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.nudPdfPageHeight.Value = new decimal(new int[] {
             297,
             0,
@@ -422,7 +422,7 @@ namespace Visual_Text_Converter
             this.nudPdfPageWidth.Name = "nudPdfPageWidth";
             this.nudPdfPageWidth.Size = new System.Drawing.Size(91, 20);
             this.nudPdfPageWidth.TabIndex = 3;
-            this.nudPdfPageWidth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudPdfPageWidth.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.nudPdfPageWidth.Value = new decimal(new int[] {
             210,
             0,
@@ -842,6 +842,8 @@ namespace Visual_Text_Converter
             // 
             // grbHeadFootLine
             // 
+            this.grbHeadFootLine.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.grbHeadFootLine.Controls.Add(this.lblHeadline);
             this.grbHeadFootLine.Controls.Add(this.txtFootline);
             this.grbHeadFootLine.Controls.Add(this.panWildcards);
@@ -868,6 +870,8 @@ namespace Visual_Text_Converter
             // 
             // tlpPdfInfo
             // 
+            this.tlpPdfInfo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.tlpPdfInfo.ColumnCount = 2;
             this.tlpPdfInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tlpPdfInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));

@@ -205,7 +205,7 @@ namespace Visual_Text_Converter
 			// lblSylkFontName
 			// 
 			this.lblSylkFontName.AutoSize = true;
-			this.lblSylkFontName.Location = new System.Drawing.Point(-3, -1);
+			this.lblSylkFontName.Location = new System.Drawing.Point(0, -1);
 			this.lblSylkFontName.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
 			this.lblSylkFontName.Name = "lblSylkFontName";
 			this.lblSylkFontName.Size = new System.Drawing.Size(52, 13);

@@ -76,7 +76,7 @@ namespace Visual_Text_Converter
             // 
             this.lblDatabaseType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lblDatabaseType.AutoSize = true;
-            this.lblDatabaseType.Location = new System.Drawing.Point(21, 71);
+            this.lblDatabaseType.Location = new System.Drawing.Point(200, 53);
             this.lblDatabaseType.Name = "lblDatabaseType";
             this.lblDatabaseType.Size = new System.Drawing.Size(74, 13);
             this.lblDatabaseType.TabIndex = 0;
@@ -89,10 +89,10 @@ namespace Visual_Text_Converter
             this.cmbDatabaseType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDatabaseType.FormattingEnabled = true;
             this.hlpSql.SetHelpString(this.cmbDatabaseType, "Wählen Sie aus der Liste Den Datenbanktyp aus.");
-            this.cmbDatabaseType.Location = new System.Drawing.Point(113, 68);
+            this.cmbDatabaseType.Location = new System.Drawing.Point(290, 49);
             this.cmbDatabaseType.Name = "cmbDatabaseType";
             this.hlpSql.SetShowHelp(this.cmbDatabaseType, true);
-            this.cmbDatabaseType.Size = new System.Drawing.Size(517, 21);
+            this.cmbDatabaseType.Size = new System.Drawing.Size(316, 21);
             this.cmbDatabaseType.TabIndex = 1;
             this.cmbDatabaseType.SelectedIndexChanged += new System.EventHandler(this.Item_Changed);
             // 
@@ -156,8 +156,8 @@ namespace Visual_Text_Converter
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.usrHeader);
             this.Controls.Add(this.grbSqlSettings);
-            this.Controls.Add(this.cmbDatabaseType);
-            this.Controls.Add(this.lblDatabaseType);
+            this.grbSqlSettings.Controls.Add(this.cmbDatabaseType);
+            this.grbSqlSettings.Controls.Add(this.lblDatabaseType);
             this.Name = "OptionsSQL";
             this.Padding = new System.Windows.Forms.Padding(12);
             this.Size = new System.Drawing.Size(657, 206);

@@ -136,7 +136,7 @@ namespace Visual_Text_Converter {
             // lblXlsFontName
             // 
             this.lblXlsFontName.AutoSize = true;
-            this.lblXlsFontName.Location = new System.Drawing.Point(-3, -1);
+            this.lblXlsFontName.Location = new System.Drawing.Point(0, -1);
             this.lblXlsFontName.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
             this.lblXlsFontName.Name = "lblXlsFontName";
             this.lblXlsFontName.Size = new System.Drawing.Size(52, 13);
@@ -439,6 +439,8 @@ namespace Visual_Text_Converter {
             // 
             // panXlsWildcards
             // 
+            this.panXlsWildcards.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.panXlsWildcards.Controls.Add(this.tlsXlsTools);
             this.panXlsWildcards.Enabled = false;
             this.panXlsWildcards.Location = new System.Drawing.Point(71, 25);

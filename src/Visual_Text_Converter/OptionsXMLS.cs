@@ -320,7 +320,7 @@ namespace Visual_Text_Converter
 			// lblXMLSFontName
 			// 
 			this.lblXMLSFontName.AutoSize = true;
-			this.lblXMLSFontName.Location = new System.Drawing.Point(-3, -1);
+			this.lblXMLSFontName.Location = new System.Drawing.Point(0, -1);
 			this.lblXMLSFontName.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
 			this.lblXMLSFontName.Name = "lblXMLSFontName";
 			this.lblXMLSFontName.Size = new System.Drawing.Size(52, 13);
@@ -542,6 +542,8 @@ namespace Visual_Text_Converter
 			// 
 			// panXMLSWildcards
 			// 
+			this.panXMLSWildcards.Anchor = ((AnchorStyles.Top | AnchorStyles.Left) 
+            | AnchorStyles.Right);
 			this.panXMLSWildcards.Controls.Add(this.tsbXMLSTools);
 			this.panXMLSWildcards.Enabled = false;
 			this.panXMLSWildcards.Location = new System.Drawing.Point(71, 25);

@@ -135,6 +135,25 @@ namespace VisualTextConverter.Tests
         }
 
         [Fact]
+        public void OptionsPagesControlsDoNotOverlap()
+        {
+            Window();
+            using (var dialog = new OptionsDialog())
+                foreach (Control page in ((System.Collections.IDictionary)typeof(OptionsDialog).GetField("_options", Private).GetValue(dialog)).Keys)
+                    AssertNoOverlap(page);
+        }
+
+        static void AssertNoOverlap(Control parent)
+        {
+            foreach (Control child in parent.Controls.Cast<Control>().Where(c => !(c is UpDownBase)))
+            {
+                Control other = parent.Controls.Cast<Control>().FirstOrDefault(c => c != child && c.Bounds.IntersectsWith(child.Bounds));
+                Assert.True(other == null, parent.Name + ": " + child.Name + " overlaps " + other?.Name);
+                AssertNoOverlap(child);
+            }
+        }
+
+        [Fact]
         public void PreviewShowsTheCaptionsAndRows()
         {
             Project project = Sample.Project("CSV", ".csv");

@@ -295,6 +295,8 @@ namespace Visual_Text_Converter
             // 
             // panXlsXWildcards
             // 
+            this.panXlsXWildcards.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.panXlsXWildcards.Controls.Add(this.tlsXlsXTools);
             this.panXlsXWildcards.Enabled = false;
             this.panXlsXWildcards.Location = new System.Drawing.Point(71, 25);

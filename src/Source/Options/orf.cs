@@ -339,7 +339,7 @@ namespace Visual_Text_Converter
             // lblRtfFontName
             // 
             this.lblRtfFontName.AutoSize = true;
-            this.lblRtfFontName.Location = new System.Drawing.Point(-3, -1);
+            this.lblRtfFontName.Location = new System.Drawing.Point(0, -1);
             this.lblRtfFontName.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
             this.lblRtfFontName.Name = "lblRtfFontName";
             this.lblRtfFontName.Size = new System.Drawing.Size(52, 13);

@@ -51,7 +51,7 @@ namespace Visual_Text_Converter
             // 
             // lblCsvInfo
             // 
-            this.lblCsvInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblCsvInfo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.lblCsvInfo.Location = new System.Drawing.Point(455, 120);
             this.lblCsvInfo.Name = "lblCsvInfo";
             this.lblCsvInfo.Size = new System.Drawing.Size(187, 122);

@@ -235,7 +235,7 @@ namespace Visual_Text_Converter
             this.usrDIF.Location = new System.Drawing.Point(0, 639);
             this.usrDIF.Name = "usrDIF";
             this.usrDIF.Padding = new System.Windows.Forms.Padding(12);
-            this.usrDIF.Size = new System.Drawing.Size(624, 223);
+            this.usrDIF.Size = new System.Drawing.Size(624, 233);
             this.usrDIF.TabIndex = 2;
             this.usrDIF.ItemChanged += new Visual_Text_Converter.EventItemChangedHandler(this.Controls_ItemChanged);
             // 
@@ -245,7 +245,7 @@ namespace Visual_Text_Converter
             this.usrCSV.Location = new System.Drawing.Point(0, 259);
             this.usrCSV.Name = "usrCSV";
             this.usrCSV.Padding = new System.Windows.Forms.Padding(9, 3, 9, 3);
-            this.usrCSV.Size = new System.Drawing.Size(624, 380);
+            this.usrCSV.Size = new System.Drawing.Size(624, 394);
             this.usrCSV.TabIndex = 1;
             this.usrCSV.ItemChanged += new Visual_Text_Converter.EventItemChangedHandler(this.Controls_ItemChanged);
             // 
@@ -350,7 +350,7 @@ namespace Visual_Text_Converter
             this.usrHTML.Location = new System.Drawing.Point(0, 0);
             this.usrHTML.Name = "usrHTML";
             this.usrHTML.Padding = new System.Windows.Forms.Padding(12);
-            this.usrHTML.Size = new System.Drawing.Size(624, 344);
+            this.usrHTML.Size = new System.Drawing.Size(624, 393);
             this.usrHTML.TabIndex = 2;
             this.usrHTML.ItemChanged += new Visual_Text_Converter.EventItemChangedHandler(this.Controls_ItemChanged);
             // 
@@ -447,7 +447,7 @@ namespace Visual_Text_Converter
             this.usrXMLS.Location = new System.Drawing.Point(0, 858);
             this.usrXMLS.Name = "usrXMLS";
             this.usrXMLS.Padding = new System.Windows.Forms.Padding(12);
-            this.usrXMLS.Size = new System.Drawing.Size(624, 410);
+            this.usrXMLS.Size = new System.Drawing.Size(624, 412);
             this.usrXMLS.TabIndex = 2;
             this.usrXMLS.ItemChanged += new Visual_Text_Converter.EventItemChangedHandler(this.Controls_ItemChanged);
             // 
@@ -457,7 +457,7 @@ namespace Visual_Text_Converter
             this.usrXLS.Location = new System.Drawing.Point(0, 384);
             this.usrXLS.Name = "usrXLS";
             this.usrXLS.Padding = new System.Windows.Forms.Padding(12);
-            this.usrXLS.Size = new System.Drawing.Size(624, 474);
+            this.usrXLS.Size = new System.Drawing.Size(624, 481);
             this.usrXLS.TabIndex = 0;
             this.usrXLS.ItemChanged += new Visual_Text_Converter.EventItemChangedHandler(this.Controls_ItemChanged);
             // 
