@@ -96,7 +96,6 @@ namespace Visual_Text_Converter {
             this.panXlsFont.Controls.Add(this.lblXlsFontSize);
             this.panXlsFont.Controls.Add(this.lblXlsFontStyle);
             this.panXlsFont.Controls.Add(this.cmbXlsFontStyle);
-            this.panXlsFont.Enabled = false;
             this.panXlsFont.Location = new System.Drawing.Point(12, 25);
             this.panXlsFont.Name = "panXlsFont";
             this.panXlsFont.Size = new System.Drawing.Size(588, 36);

@@ -280,7 +280,6 @@ namespace Visual_Text_Converter
 			this.panXMLSFont.Controls.Add(this.cmbXMLSFontName);
 			this.panXMLSFont.Controls.Add(this.lblXMLSFontStyle);
 			this.panXMLSFont.Controls.Add(this.cmbXMLSFontStyle);
-			this.panXMLSFont.Enabled = false;
 			this.panXMLSFont.Location = new System.Drawing.Point(12, 25);
 			this.panXMLSFont.Name = "panXMLSFont";
 			this.panXMLSFont.Size = new System.Drawing.Size(588, 36);

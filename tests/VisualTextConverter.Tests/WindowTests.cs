@@ -145,6 +145,17 @@ namespace VisualTextConverter.Tests
                     AssertNoOverlap(page);
         }
 
+        [Fact]
+        public void ExcelFontBoxesFollowTheSavedStandardFontSwitch()
+        {
+            foreach (bool standard in new[] { true, false })
+            {
+                UserSettings.XlsFontStandard = UserSettings.XmlSFontStandard = standard;
+                Assert.Equal(!standard, ((Panel)typeof(OptionsXLS).GetField("panXlsFont", Private).GetValue(new OptionsXLS())).Enabled);
+                Assert.Equal(!standard, ((Panel)typeof(OptionsXMLS).GetField("panXMLSFont", Private).GetValue(new OptionsXMLS())).Enabled);
+            }
+        }
+
         static void AssertNoOverlap(Control parent)
         {
             foreach (Control child in parent.Controls.Cast<Control>().Where(c => !(c is UpDownBase)))
