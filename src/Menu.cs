@@ -9,24 +9,7 @@ namespace Visual_Text_Converter {
 
         public Menu() {
             InitializeComponent();
-            SetToolStripFont(mnhHome);
-        }
-
-        /// <summary>
-        /// Gibt den Schaltern der Startseite die Schrift des Menüs: ihre Werkzeugleisten sind für die Menüschrift
-        /// von Windows bemessen; mit der größeren Menüschrift von Mono passen sie nicht hinein und werden ausgeblendet.
-        /// </summary>
-        private void SetToolStripFont(Control control) {
-            foreach (Control child in control.Controls) {
-                if (child is ToolStrip) {
-                    foreach (ToolStripItem item in ((ToolStrip)child).Items) {
-                        item.Font = Font;
-                    }
-                }
-                else {
-                    SetToolStripFont(child);
-                }
-            }
+            FN.SetToolStripFont(mnhHome, Font);
         }
 
         /// <summary>

@@ -114,6 +114,23 @@ namespace Visual_Text_Converter {
             }
         }
 
+        /// <summary>
+        /// Gibt den Schaltern der Werkzeugleisten unter control die Schrift font: die Leisten sind für die Menüschrift
+        /// von Windows bemessen; mit der größeren Menüschrift von Mono passen sie nicht hinein und werden ausgeblendet.
+        /// </summary>
+        internal static void SetToolStripFont(Control control, System.Drawing.Font font) {
+            foreach (Control child in control.Controls) {
+                if (child is ToolStrip) {
+                    foreach (ToolStripItem item in ((ToolStrip)child).Items) {
+                        item.Font = font;
+                    }
+                }
+                else {
+                    SetToolStripFont(child, font);
+                }
+            }
+        }
+
         internal static bool SaveFirst() {
             bool ret = false;
             if (Program.Projects.Modified) {

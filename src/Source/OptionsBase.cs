@@ -17,20 +17,7 @@ namespace Visual_Text_Converter {
         // Die Werkzeugleisten der Platzhalter sind für die Menüschrift von Windows bemessen: wie in Menu die Schrift der Seite.
         protected override void OnLoad(EventArgs e) {
             base.OnLoad(e);
-            SetToolStripFont(this);
-        }
-
-        private void SetToolStripFont(Control control) {
-            foreach (Control child in control.Controls) {
-                if (child is ToolStrip) {
-                    foreach (ToolStripItem item in ((ToolStrip)child).Items) {
-                        item.Font = Font;
-                    }
-                }
-                else {
-                    SetToolStripFont(child);
-                }
-            }
+            FN.SetToolStripFont(this, Font);
         }
     }
 }
