@@ -73,7 +73,7 @@ namespace Visual_Text_Converter
             this.WriteLine("<html>");
             this.WriteLine(" <head>");
             this.WriteLine("  <meta name=\"generator\" content=\"{0}\">", new object[] { System.Windows.Forms.Application.ProductName });
-            this.WriteLine("  <meta name=\"date\" content=\"{0:s}:00:00\">", new object[] { DateTime.Now });
+            this.WriteLine("  <meta name=\"date\" content=\"{0:s}\">", new object[] { DateTime.Now });
             if (!FN.IsNullOrEmpty(convert.Title))
             {
                 this.WriteLine("  <title>{0}</title>", new object[] { this.ChangeText(convert.Title) });
@@ -160,7 +160,7 @@ namespace Visual_Text_Converter
                     string str = convert.Date;
                     if (str.Contains("&DATUM"))
                     {
-                        str = string.Format(str.Replace("&DATUM", "{0:D}"), DateTime.Now);
+                        str = str.Replace("&DATUM", DateTime.Now.ToString("D"));
                     }
                     this.WriteLine("   <small><i>{0}</i></small><br>", new object[] { str });
                 }

@@ -72,7 +72,7 @@ namespace Visual_Text_Converter {
             for (int i = this.Project.ConvertParameter.HeaderLines; i < this.Rows.Count; i++) {
                 BsonDocumentItem item2 = new BsonDocumentItem("Daten");
                 for (int k = 0; k < coluParamArr.Length; k++) {
-                    var value = this.Rows[i][k];
+                    var value = k < this.Rows[i].Length ? this.Rows[i][k] : null;
                     if (value == null) {
                         item2.Value.Add(new BsonNullItem(strArr[k]));
                     } else if (coluParamArr[k].Fomat == ItemFormat.Standard) {

@@ -84,10 +84,13 @@ namespace Visual_Text_Converter {
         }
 
         /// <summary>
-        /// Öffnet die Eingabedatei und überspringt die Zeilen vor der Startzeile.
+        /// Öffnet die Eingabedatei (wieder von vorn) und überspringt die Zeilen vor der Startzeile.
         /// </summary>
         internal StreamReader OpenInput() {
             ConvertParameter cp = _project.ConvertParameter;
+            if (_reader != null) {
+                _reader.Close();
+            }
             _inputAsked = true;
             _reader = new StreamReader(_project.InputFile, GetInputEncoding(cp.FileOrigin));
             _regex = new Regex(FN.GetPattern(cp.Separators.ToString(), cp.TextDistinctiveMark));

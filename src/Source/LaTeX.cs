@@ -86,9 +86,9 @@ namespace Visual_Text_Converter {
                 string[] collection = new string[coluParamArr.Length];
                 for (int colIndex = 0; colIndex < coluParamArr.Length; colIndex++) {
                     if (rowIndex < this.Project.ConvertParameter.HeaderLines) {
-                        collection[colIndex] = "\\textsc{" + ((colIndex < objArr.Length) && (objArr[colIndex] != null) ? objArr[colIndex].ToString() : "") + "}";
+                        collection[colIndex] = "\\textsc{" + ((colIndex < objArr.Length) && (objArr[colIndex] != null) ? Escape(objArr[colIndex].ToString()) : "") + "}";
                     } else {
-                        collection[colIndex] = (colIndex < objArr.Length) && (objArr[colIndex] != null) ? objArr[colIndex].ToString() : "";
+                        collection[colIndex] = (colIndex < objArr.Length) && (objArr[colIndex] != null) ? Escape(objArr[colIndex].ToString()) : "";
                     }
                 }
                 WriteLine(string.Join(" & ", collection) + " \\\\");
@@ -102,6 +102,39 @@ namespace Visual_Text_Converter {
             WriteLine("\\end{center}");
             WriteLine("\\end{document}");
             Close();
+        }
+
+        /// <summary>
+        /// Zeichen, die in LaTeX Befehle einleiten, als Text.
+        /// </summary>
+        private static string Escape(string text) {
+            StringBuilder result = new StringBuilder();
+            foreach (char c in text) {
+                switch (c) {
+                    case '\\':
+                        result.Append("\\textbackslash{}");
+                        break;
+                    case '~':
+                        result.Append("\\textasciitilde{}");
+                        break;
+                    case '^':
+                        result.Append("\\textasciicircum{}");
+                        break;
+                    case '&':
+                    case '%':
+                    case '$':
+                    case '#':
+                    case '_':
+                    case '{':
+                    case '}':
+                        result.Append('\\').Append(c);
+                        break;
+                    default:
+                        result.Append(c);
+                        break;
+                }
+            }
+            return result.ToString();
         }
     }
 }

@@ -66,7 +66,7 @@ namespace Visual_Text_Converter {
             for (int i = this.Project.ConvertParameter.HeaderLines; i < this.Rows.Count; i++) {
                 this.OutputStream.WriteLine("    -");
                 for (int k = 0; k < coluParamArr.Length; k++) {
-                    var value = this.Rows[i][k];
+                    var value = k < this.Rows[i].Length ? this.Rows[i][k] : null;
                     if (value == null) {
                         WriteLine("      {0}: null", strArr[k]);
                     } else if ((coluParamArr[k].Fomat == ItemFormat.Standard) && Double.TryParse(value.ToString(), out dValue)) {

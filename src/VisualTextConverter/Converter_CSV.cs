@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Security;
 
 namespace Visual_Text_Converter
 {
@@ -242,18 +243,21 @@ namespace Visual_Text_Converter
 				switch (columns[i].Fomat)
 				{
 					case ItemFormat.Standard:
-						WriteLine("~   <Field Name=\"{0}\" />", captions[i]);
+						WriteLine("~   <Field Name=\"{0}\" />", SecurityElement.Escape(captions[i]));
 						break;
 					case ItemFormat.Text:
-						WriteLine("~   <Field DataType=\"String\" Name=\"{0}\" />", captions[i]);
+						WriteLine("~   <Field DataType=\"String\" Name=\"{0}\" />", SecurityElement.Escape(captions[i]));
 						break;
 					case ItemFormat.Date:
-						WriteLine("~   <Field DataType=\"DateTime\" Name=\"{0}\" Format=\"{1}\" />", captions[i], GetDateFormat(columns[i].DateFormat));
+						WriteLine("~   <Field DataType=\"DateTime\" Name=\"{0}\" Format=\"{1}\" />", SecurityElement.Escape(captions[i]), GetDateFormat(columns[i].DateFormat));
 						break;
 				}
 			}
 
 			WriteLine("~ </FieldedText>");
+
+			// - die Überschriftenzeile gehört auch in den Datenteil: Eingabe von vorn lesen -
+			OpenInput();
 		}
 
 		/// <summary>
@@ -295,7 +299,7 @@ namespace Visual_Text_Converter
 							Decimal value = 0;
 							if (Decimal.TryParse(values[column], out value))
 							{
-								values[column] = value.ToString("0,0", numberFormatUS);
+								values[column] = value.ToString(numberFormatUS);
 							}
 						}
 
@@ -331,12 +335,12 @@ namespace Visual_Text_Converter
 			{
 				for (column = 0; column < values.Length; column++)
 				{
-					if ( !convert.NoUsDecimalSeparator)
+					if ( !convert.NoUsDecimalSeparator && (column >= columns.Length || columns[column].Fomat == ItemFormat.Standard))
 					{
 						Decimal value = 0;
 						if (Decimal.TryParse(values[column], out value))
 						{
-							values[column] = value.ToString("0,0", numberFormatUS);
+							values[column] = value.ToString(numberFormatUS);
 						}
 					}
 

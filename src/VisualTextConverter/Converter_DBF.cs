@@ -74,8 +74,9 @@ namespace Visual_Text_Converter
                 object caption = convert.HeaderKind == HeaderKind.FirstLine && headerLines > 0 && y < Rows[0].Length ? Rows[0][y] : null;
                 string name = caption == null ? CreateHeader(y) : Regex.Replace(ToString(caption).ToUpperInvariant(), "[^A-Z0-9_]", "_");
                 name = name.Substring(0, Math.Min(name.Length, 10));
+                string stem = name;
                 for (int n = 2; Array.IndexOf(names, name) >= 0; n++)
-                    name = name.Substring(0, Math.Min(name.Length, 10 - n.ToString().Length)) + n;
+                    name = stem.Substring(0, Math.Min(stem.Length, 10 - n.ToString().Length)) + n;
                 names[y] = name;
 
                 // - Typ: Zahlen bleiben N, gemischte Spalten werden C -

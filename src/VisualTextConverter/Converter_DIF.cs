@@ -65,17 +65,18 @@ namespace Visual_Text_Converter
 
 		private void DoSave(ConvertParameter convert)
 		{
+			bool labels = convert.Creating == CaptionLabel.CreateAlways || (convert.Creating == CaptionLabel.TryToCreate && Project.ConvertParameter.HeaderLines > 0);
 			WriteLine("TABLE");
 			WriteLine("0,1");
 			WriteLine("\"{0}\"", System.Windows.Forms.Application.ProductName);
 			WriteLine("VECTORS");
-			WriteLine("0,{0}", Rows.Count);
-			WriteLine("\"\"");
-			WriteLine("TUPLES");
 			WriteLine("0,{0}", Rows[0].Length);
 			WriteLine("\"\"");
+			WriteLine("TUPLES");
+			WriteLine("0,{0}", labels ? Rows.Count - 1 : Rows.Count);
+			WriteLine("\"\"");
 
-			if (convert.Creating == CaptionLabel.CreateAlways || (convert.Creating == CaptionLabel.TryToCreate && Project.ConvertParameter.HeaderLines > 0))
+			if (labels)
 			{
 				object[] columns = Rows[0];
 				for (int i = 0; i < columns.Length; i++)

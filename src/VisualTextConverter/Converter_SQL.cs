@@ -66,11 +66,19 @@ namespace Visual_Text_Converter
 			// Check filed types;
 			var columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
 			var sqlTypes = new SqlColumn[columns.Length];
+			// - ohne Überschriftenzeile: Spaltennamen A, B, C, … als erste Zeile -
+			if (this.Project.ConvertParameter.HeaderLines == 0)
+			{
+				var captions = new object[columns.Length];
+				for (int y = 0; y < columns.Length; y++)
+					captions[y] = CreateHeader(y);
+				this.Rows.Insert(0, captions);
+			}
 			for (int i = 0; i < this.Rows.Count; i++)
 			{
 				for (int y = 0; y < columns.Length; y++)
 				{
-					var value = this.Rows[i][y];
+					var value = y < this.Rows[i].Length ? this.Rows[i][y] : null;
 
 					if (value != null)
 					{
@@ -230,7 +238,7 @@ namespace Visual_Text_Converter
 				var values = new String[columns.Length];
 				for (int y = 0; y < columns.Length; y++)
 				{
-					var value = this.Rows[i][y];
+					var value = y < this.Rows[i].Length ? this.Rows[i][y] : null;
 
 					if (value == null)
 					{

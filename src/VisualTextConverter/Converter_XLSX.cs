@@ -154,7 +154,7 @@ namespace Visual_Text_Converter
 								"xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\" " +
 								"xmlns:mc=\"http://schemas.openxmlformats.org/markup-compatibility/2006\">");
 			xml.AppendFormat("<dimension ref=\"A1:{0}\"/>",
-								RowColumnToPosition(data.Rows.Count - 1, data.Columns.Count - 1));
+								RowColumnToPosition(Math.Max(data.Rows.Count - 1, 0), Math.Max(data.Columns.Count - 1, 0)));
 			
 			// - SheetView -
 			xml.Append("<sheetViews>");
@@ -224,6 +224,13 @@ namespace Visual_Text_Converter
 								xml.Append(" t=\"s\"");
 							}
 						}
+						else if (cellValue is bool)
+						{
+							cellValue = (bool)cellValue ? 1 : 0;
+							xml.Append(" t=\"b\"");
+						}
+						else if (cellValue is DateTime)
+							cellValue = ((DateTime)cellValue).ToOADate();
 						xml.Append(">");
 						xml.AppendFormat("<v>{0}</v>", ChangeText(cellValue));
 						xml.Append("</c>");
@@ -270,8 +277,10 @@ namespace Visual_Text_Converter
 			byte[] bytes = Encoding.ASCII.GetBytes(password);
 			for (int i=0; i<bytes.Length; i++)
 			{
-				string valueBits = Convert.ToString((ushort)(bytes[i] << i), 2).PadLeft(16, '0');
-				value ^= Convert.ToUInt16(valueBits.Substring(1) + valueBits.Substring(0, 1), 2);
+				// Zeichen um i + 1 Bits in 15 Bits nach links rotieren;
+				string valueBits = Convert.ToString(bytes[i], 2).PadLeft(15, '0');
+				int shift = (i + 1) % 15;
+				value ^= Convert.ToUInt16(valueBits.Substring(shift) + valueBits.Substring(0, shift), 2);
 			}
 			value ^= (ushort)(bytes.Length ^ 52811);
 			return value.ToString("X4");

@@ -70,7 +70,7 @@ namespace Visual_Text_Converter
             {
                 var row = table.NewRow();
                 for (int y = 0; y < count; y++)
-                    if (Rows[i][y] != null)
+                    if (y < Rows[i].Length && Rows[i][y] != null)
                         row[y] = ToString(Rows[i][y], true);
                 table.Rows.Add(row);
             }

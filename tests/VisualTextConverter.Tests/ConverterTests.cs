@@ -34,15 +34,62 @@ namespace VisualTextConverter.Tests
         {
             UserSettings.CsvSeparator = CSV.Separator.Semicolon;
             UserSettings.CsvFormated = false;
+            UserSettings.CsvNoUsDecimalSeparator = true;
             UserSettings.CsvFileTypes = CSV.FileTypes.PRN;
             string[] prn = Text(Sample.Project("CSV", ".prn"), "Windows-1252").Split('\n');
             Assert.StartsWith("Name         ;Betrag   ;Datum      ;Menge ;Notiz ", prn[0]);
             Assert.StartsWith("Müller; Hans ;1.234,50 ;24.12.2023 ;7     ;erste ", prn[1]);
 
             UserSettings.CsvFileTypes = CSV.FileTypes.FTM;
-            string ftm = Text(Sample.Project("CSV", ".ftm"), "Windows-1252");
+            Project project = Sample.Project("CSV", ".ftm");
+            File.WriteAllText(project.InputFile, Sample.Delimited.Replace("Name;", "Name & \"Ort\";"), Encoding.GetEncoding("Windows-1252"));
+            string ftm = Text(project, "Windows-1252");
             Assert.Contains("~   <Field DataType=\"DateTime\" Name=\"Datum\" Format=\"dd.MM.yyyy\" />", ftm);
+            Assert.Contains("~   <Field DataType=\"String\" Name=\"Name &amp; &quot;Ort&quot;\" />", ftm);
+            Assert.Contains("~ </FieldedText>\nName & \"Ort\";Betrag;Datum;Menge;Notiz\nMüller; Hans;", ftm);
             Assert.Contains("Schmidt;-3,25;01.02.2024;12;", ftm);
+        }
+
+        [Fact]
+        public void CsvAndPrnWriteNumbersWithUsDecimalSeparator()
+        {
+            UserSettings.CsvSeparator = CSV.Separator.Semicolon;
+            UserSettings.CsvFormated = false;
+            UserSettings.CsvNoUsDecimalSeparator = false;
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                UserSettings.CsvFileTypes = CSV.FileTypes.PRN;
+                string[] prn = Text(Sample.Project("CSV", ".prn"), "Windows-1252").Split('\n');
+                Assert.StartsWith("Müller; Hans ;1234.50 ;24.12.2023 ;7     ;erste ", prn[1]);
+
+                // fields past the described columns
+                UserSettings.CsvFileTypes = CSV.FileTypes.CSV;
+                Project project = Sample.Project("CSV", ".csv");
+                project.ConvertParameter.ColumnCollection.Columns.RemoveRange(1, 4);
+                string csv = Text(project, "Windows-1252");
+                Assert.Contains("Müller; Hans;1234.50;", csv);
+                Assert.Contains(";7;erste\n", csv);
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
+        public void AShortLineGivesEmptyTrailingCells()
+        {
+            UserSettings.JsonTitle = UserSettings.JsonAuthor = "";
+            UserSettings.JsonUseDate = false;
+            UserSettings.SqlTableName = "kunden";
+            foreach (string type in new[] { "JSON", "BSON", "YAML", "SQL", "XML", "PDF" })
+            {
+                Project project = Sample.Project(type, "." + type.ToLowerInvariant());
+                File.AppendAllText(project.InputFile, "Kurz;5\r\n", Encoding.GetEncoding("Windows-1252"));
+                FN.Convert(project);
+                Assert.Contains("|Info|Die Datei '" + project.OutputFile + "' wurde erfolgreich erzeugt.", File.ReadAllLines(FN.LogFileName)[0]);
+                if (type == "JSON")
+                    Assert.Contains("{ \"Name\": \"Kurz\", \"Betrag\": 5, \"Datum\": null, \"Menge\": null, \"Notiz\": null }", File.ReadAllText(project.OutputFile));
+            }
         }
 
         [Fact]
@@ -66,6 +113,7 @@ namespace VisualTextConverter.Tests
         {
             UserSettings.DifLabelCreating = DIF.CaptionLabel.TryToCreate;
             string dif = Text(Sample.Project("DIF", ".dif"), "ibm850");
+            Assert.Contains("VECTORS\n0,5\n\"\"\nTUPLES\n0,2\n", dif);
             Assert.Contains("LABEL\n1,1\n\"Name\"", dif);
             Assert.Contains("BOT\n1,0\n\"Müller; Hans\"\n0,1234.5\nV\n", dif);
             Assert.Contains("0,12\nV\n1,0\n\"\"\n-1,0\nEOD", dif);
@@ -85,9 +133,12 @@ namespace VisualTextConverter.Tests
         public void LatexWritesTheTabular()
         {
             UserSettings.LatexMakeTitle = false;
-            string latex = Text(Sample.Project("LaTeX", ".tex"), "utf-8");
+            Project project = Sample.Project("LaTeX", ".tex");
+            File.AppendAllText(project.InputFile, "Kurz & Co_1;5;;;50% $ # {x} \\ ~ ^\r\n", Encoding.GetEncoding("Windows-1252"));
+            string latex = Text(project, "utf-8");
             Assert.Contains("\\begin{tabular}{|l|r|c|r|l|}", latex);
             Assert.Contains("Müller; Hans & 1234.5 & ", latex);
+            Assert.Contains("Kurz \\& Co\\_1 & 5 &  &  & 50\\% \\$ \\# \\{x\\} \\textbackslash{} \\textasciitilde{} \\textasciicircum{} \\\\\n", latex);
         }
 
         [Fact]

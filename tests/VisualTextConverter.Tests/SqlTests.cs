@@ -41,5 +41,22 @@ namespace VisualTextConverter.Tests
                 "INSERT INTO kunden VALUES('Schmidt', -3.25, STR_TO_DATE('2024-02-01 00.00.00', '%Y-%m-%d %H.%i.%s'), 12, NULL);" },
                 File.ReadAllLines(project.OutputFile));
         }
+
+        [Fact]
+        public void WithoutCaptionLineTheColumnsAreNamedAndTheFirstLineInserted()
+        {
+            UserSettings.SqlDataType = SQLDataType.MySQL;
+            UserSettings.SqlTableName = "kunden";
+            UserSettings.SqlDropTable = false;
+            UserSettings.SqlCreateTable = true;
+            Project project = Sample.Project("SQL", ".sql");
+            project.ConvertParameter.HeaderLines = 0;
+            Sample.Convert(project);
+            string[] lines = File.ReadAllLines(project.OutputFile);
+
+            Assert.Equal("  A VARCHAR(12),", lines[1]);
+            Assert.Equal("INSERT INTO kunden VALUES('Name', 'Betrag', 'Datum', 'Menge', 'Notiz');", lines[7]);
+            Assert.Equal(10, lines.Length);
+        }
     }
 }

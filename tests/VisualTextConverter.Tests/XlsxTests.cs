@@ -18,7 +18,7 @@ namespace VisualTextConverter.Tests
             UserSettings.XlsXHeaderCenter = UserSettings.XlsXHeaderRight = UserSettings.XlsXFooterLeft = UserSettings.XlsXFooterRight = "";
             UserSettings.XlsXFooterCenter = "&S";
             UserSettings.XlsXSheetProtection = true;
-            UserSettings.XlsXSheetProtectionPassword = "";
+            UserSettings.XlsXSheetProtectionPassword = "geheimwort12";
             UserSettings.XlsXGridLines = true;
             UserSettings.DateUseStandard = false;
             UserSettings.DateMask = "dd.MM.yyyy";
@@ -38,6 +38,7 @@ namespace VisualTextConverter.Tests
                 Assert.Equal("&LKunden & Co", sheet.GetElementsByTagName("oddHeader")[0].InnerText);
                 Assert.Equal("&C&P", sheet.GetElementsByTagName("oddFooter")[0].InnerText);
                 Assert.Equal("1", ((XmlElement)sheet.GetElementsByTagName("sheetProtection")[0]).GetAttribute("sheet"));
+                Assert.Equal("94EA", ((XmlElement)sheet.GetElementsByTagName("sheetProtection")[0]).GetAttribute("password"));
                 Assert.Equal("1", ((XmlElement)sheet.GetElementsByTagName("printOptions")[0]).GetAttribute("gridLines"));
             }
         }
