@@ -53,6 +53,7 @@ namespace Visual_Text_Converter
                 r.X += 50;
                 e.Graphics.DrawString(item.ToString(), e.Font, b, r, sf);
             }
+            b.Dispose();
         }
 
         private void txtInputFile_TextChanged(object sender, EventArgs e)
@@ -102,7 +103,8 @@ namespace Visual_Text_Converter
             _project.Name = txtName.Text;
             _project.InputFile = txtInputFile.Text;
             _project.OutputFile = txtOutputFile.Text;
-            _project.FileType = ((BFileType)cmbFileType.SelectedItem).Kind;
+            if (cmbFileType.SelectedItem != null)
+                _project.FileType = ((BFileType)cmbFileType.SelectedItem).Kind;
             _project.Activated = ckbActivated.Checked;
             _project.Description = txtDescription.Text;
             _project.ConvertParameter = _convertParameter;

@@ -170,13 +170,13 @@ namespace Visual_Text_Converter
                 case MenuItemType.HomeProjectNew:
                 {
                     Project project = new Project();
-                    ProjectDialog pd = new ProjectDialog( project );
-                    if( pd.ShowDialog( this ) == DialogResult.OK )
-                    {
-                        Program.Projects.Add( project );
-                        FN.AddProject( project );
-                        FN.SetMenu();
-                    }
+                    using( ProjectDialog pd = new ProjectDialog( project ) )
+                        if( pd.ShowDialog( this ) == DialogResult.OK )
+                        {
+                            Program.Projects.Add( project );
+                            FN.AddProject( project );
+                            FN.SetMenu();
+                        }
                 }
                 break;
               // Projekt editieren
@@ -190,19 +190,19 @@ namespace Visual_Text_Converter
                     if( project == null )
                         break;
 
-                    ProjectDialog pd = new ProjectDialog( project );
-                    if( pd.ShowDialog( this ) == DialogResult.OK )
-                    {
-                        FN.IsListViewSetChecked = true;
-                        lvi.Checked = project.Activated;
-                        FN.IsListViewSetChecked = false;
-                        lvi.ImageKey   = project.FileType;
-                        lvi.Text       = project.Name;
-                        lvi.SubItems[1].Text = project.InputFile;
-                        lvi.SubItems[2].Text = project.OutputFile;
-                        lvi.SubItems[3].Text = project.FileType;
-                        FN.SetMenu();
-                    }
+                    using( ProjectDialog pd = new ProjectDialog( project ) )
+                        if( pd.ShowDialog( this ) == DialogResult.OK )
+                        {
+                            FN.IsListViewSetChecked = true;
+                            lvi.Checked = project.Activated;
+                            FN.IsListViewSetChecked = false;
+                            lvi.ImageKey   = project.FileType;
+                            lvi.Text       = project.Name;
+                            lvi.SubItems[1].Text = project.InputFile;
+                            lvi.SubItems[2].Text = project.OutputFile;
+                            lvi.SubItems[3].Text = project.FileType;
+                            FN.SetMenu();
+                        }
                 }
                 break;
               // Projekt löschen

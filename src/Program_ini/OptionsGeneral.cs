@@ -18,7 +18,7 @@ namespace Visual_Text_Converter
         {
             get
             {
-                if (((BFileType)cmbGeneralPrefers.SelectedItem).Kind != UserSettings.GeneralPrefersFileType)
+                if (cmbGeneralPrefers.SelectedItem != null && ((BFileType)cmbGeneralPrefers.SelectedItem).Kind != UserSettings.GeneralPrefersFileType)
                     return true;
                 if (ckbGeneralSaveWinRect.Checked != UserSettings.GeneralSaveWinRect)
                     return true;
@@ -70,6 +70,7 @@ namespace Visual_Text_Converter
                 r.X += 50;
                 e.Graphics.DrawString(item.ToString(), e.Font, b, r, sf);
             }
+            b.Dispose();
         }
 
         private void Item_Changed(object sender, EventArgs e)
@@ -84,7 +85,7 @@ namespace Visual_Text_Converter
 
         public void UpdateParam()
         {
-            if (((BFileType)cmbGeneralPrefers.SelectedItem).Kind != UserSettings.GeneralPrefersFileType)
+            if (cmbGeneralPrefers.SelectedItem != null && ((BFileType)cmbGeneralPrefers.SelectedItem).Kind != UserSettings.GeneralPrefersFileType)
                 UserSettings.GeneralPrefersFileType = ((BFileType)cmbGeneralPrefers.SelectedItem).Kind;
             if (ckbGeneralSaveWinRect.Checked != UserSettings.GeneralSaveWinRect)
                 UserSettings.GeneralSaveWinRect = ckbGeneralSaveWinRect.Checked;

@@ -103,8 +103,8 @@ namespace Visual_Text_Converter
             {
                 nudPdfPageWidth.Value = _pageSizes[index].Width;
                 nudPdfPageHeight.Value = _pageSizes[index].Height;
-                Item_Changed(sender, e);
             }
+            Item_Changed(sender, e);
         }
 
         /// <summary>
@@ -725,6 +725,7 @@ namespace Visual_Text_Converter
             this.txtFootline.Size = new System.Drawing.Size(522, 20);
             this.txtFootline.TabIndex = 14;
             this.txtFootline.TextChanged += new System.EventHandler(this.Item_Changed);
+            this.txtFootline.Leave += new System.EventHandler(this.txtHeadFootLine_Leave);
             this.txtFootline.Enter += new System.EventHandler(this.txtHeadFootLine_Enter);
             // 
             // lblFootline

@@ -49,8 +49,9 @@ namespace Visual_Text_Converter
 		{
 			InitializeComponent();
 
-			foreach (System.Drawing.FontFamily family in new System.Drawing.Text.InstalledFontCollection().Families)
-				this.cmbSylkFontName.Items.Add(family.Name);
+			using (var fonts = new System.Drawing.Text.InstalledFontCollection())
+				foreach (System.Drawing.FontFamily family in fonts.Families)
+					this.cmbSylkFontName.Items.Add(family.Name);
 
 			// Zuordnung der Einstelllungen der Oberflächenelemente auf Grund der Benutzereinstellungen
 			this.ckbSylkDefaultFont.Checked = UserSettings.SylkDefaultFont;

@@ -46,6 +46,12 @@ namespace Visual_Text_Converter {
       }
 
       private void frmConvert_Load(object sender, EventArgs e) {
+         // Eingabedatei nicht zu öffnen (schon gemeldet): Assistent schließen
+         if (_inputStream == null) {
+            this.DialogResult = DialogResult.Cancel;
+            return;
+         }
+
          // Init and load the user control for the values
          _convert1 = new Convert1();
          _convert1.StartLineChanged += new Convert1.StartLineChangedEventHandler(oConvert1_StartLine_ValueChanged);
@@ -90,7 +96,9 @@ namespace Visual_Text_Converter {
       }
 
       private void frmConvert_FormClosing(object sender, FormClosingEventArgs e) {
-         this._inputStream.Close();
+         if (this._inputStream != null) {
+            this._inputStream.Close();
+         }
       }
 
       private void SetInputLines() {
@@ -214,6 +222,9 @@ namespace Visual_Text_Converter {
                i++;
                currentY += _fontH;
             }
+            allcenter.Dispose();
+            clip.Dispose();
+            dataArea.Dispose();
          }
 
          // _convert2 for mark fixed length fields is active
@@ -387,7 +398,7 @@ namespace Visual_Text_Converter {
       }
 
       private void oConvert1_StartLine_ValueChanged(object sender, EventArgs e) {
-         this.vsbRight.Value = _convert1.StartWithLine - 1;
+         this.vsbRight.Value = Math.Min(_convert1.StartWithLine - 1, this.vsbRight.Maximum);
          this.panDataArea.Invalidate();
       }
 
@@ -494,7 +505,7 @@ namespace Visual_Text_Converter {
 
       private void panDataArea_MouseDoubleClick(object sender, MouseEventArgs e) {
          if (this._convert2.Visible) {
-            int posX = (int)(e.X / _fontW);
+            int posX = this.hsbBottom.Value + (int)(e.X / _fontW);
             if (this._convert4.Columns.Columns.Count != 1) {
                for (int idx = 0; idx < this._convert4.Columns.Columns.Count; idx++) {
                   if (posX == _convert4.Columns.GetPosition(idx)) {
@@ -513,7 +524,7 @@ namespace Visual_Text_Converter {
          if (this._convert2.Visible) {
             this._mouseX = Convert.ToInt32(Convert.ToSingle(e.X) / this._fontW);
             for (int idx = 0; idx < this._convert4.Columns.Columns.Count; idx++) {
-               if (this._mouseX == _convert4.Columns.GetPosition(idx)) {
+               if (this.hsbBottom.Value + this._mouseX == _convert4.Columns.GetPosition(idx)) {
                   this._mouseOriginIndex = idx;
                   break;
                }
@@ -574,7 +585,7 @@ namespace Visual_Text_Converter {
                      if (_convert4.SelctedColumns.Count >= 1 && !_convert4.SelctedColumns.Contains(col)) {
                         for (int start = _convert4.SelctedColumns.Count - 1; start >= 0; start--) {
                            if (_convert4.SelctedColumns[start] < col) {
-                              for (int i = _convert4.SelctedColumns[start]; i < col; i++) {
+                              for (int i = _convert4.SelctedColumns[start] + 1; i < col; i++) {
                                  _convert4.SelctedColumns.Add(i);
                               }
                               break;

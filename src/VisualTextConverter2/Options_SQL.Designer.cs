@@ -124,7 +124,7 @@ namespace Visual_Text_Converter
             // 
             // grbSqlSettings
             // 
-            this.grbSqlSettings.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+            this.grbSqlSettings.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)
                         | System.Windows.Forms.AnchorStyles.Bottom)));
             this.grbSqlSettings.Controls.Add(this.txtTableName);

@@ -109,9 +109,9 @@ namespace Visual_Text_Converter
 
         private void btnAnother_Click(object sender, EventArgs e)
         {
-            var dlg = new AnotherDialog(CurrentColumnFormat);
-            if (dlg.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
-                Item_ItemsChecked(sender, e);
+            using (var dlg = new AnotherDialog(CurrentColumnFormat))
+                if (dlg.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                    Item_ItemsChecked(sender, e);
         }
 
         private void radDate_CheckedChanged(object sender, EventArgs e)

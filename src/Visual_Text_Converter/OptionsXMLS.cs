@@ -81,6 +81,7 @@ namespace Visual_Text_Converter
 
 			foreach (System.Drawing.FontFamily family in families)
 				this.cmbXMLSFontName.Items.Add(family.Name);
+			fonts.Dispose();
 
 			// Zuordnung der Einstelllungen der Oberflächenelemente auf Grund der Benutzereinstellungen
 			this.ckbXMLSFontStandard.Checked = UserSettings.XmlSFontStandard;

@@ -2084,9 +2084,9 @@ namespace Visual_Text_Converter
                     sw.WriteLine(@"</SettingsFile>");
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // mach nichts 
+                FN.ErrBox(ex.Message);
             }
         }
         #endregion

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Visual_Text_Converter;
@@ -39,6 +40,71 @@ namespace VisualTextConverter.Tests
             Assert.Equal(new object[] { "Neu", "out.slk", "SYLK", false }, new object[] { project.Name, project.OutputFile, project.FileType, project.Activated });
             Assert.Same(wizardResult, project.ConvertParameter);
             Assert.True(Program.Projects.Modified);
+
+            // a type that is not in the list: the other fields are still taken
+            project.FileType = "XYZ";
+            dialog = new ProjectDialog(project);
+            Find<TextBox>(dialog, "txtName").Text = "Neuer";
+            Invoke(dialog, "btnOK_Click");
+            Assert.Equal(new object[] { "Neuer", "XYZ" }, new object[] { project.Name, project.FileType });
+        }
+
+        [Fact]
+        public void GeneralPageWithAnUnlistedPreferredTypeReportsAndSavesTheOtherSwitches()
+        {
+            typeof(Program).GetField("_fileTypes", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new FileTypes());
+            string prefers = UserSettings.GeneralPrefersFileType;
+            UserSettings.GeneralPrefersFileType = "XYZ";
+            UserSettings.GeneralSaveWinRect = false;
+            try
+            {
+                var page = new OptionsGeneral();
+                bool modified = false;
+                page.ItemChanged += (sender, e) => modified = e.IsModified;
+                Find<CheckBox>(page, "ckbGeneralSaveWinRect").Checked = true;
+                page.UpdateParam();
+                Assert.Equal(new object[] { true, true, "XYZ" }, new object[] { modified, UserSettings.GeneralSaveWinRect, UserSettings.GeneralPrefersFileType });
+            }
+            finally { UserSettings.GeneralPrefersFileType = prefers; }
+        }
+
+        [Fact]
+        public void WizardWithAMissingInputFileClosesAtOnce()
+        {
+            using (var dialog = new ConvertDialog(new ConvertParameter(), Path.Combine(Path.GetTempPath(), "vtc-missing.txt")))
+                Assert.Equal(DialogResult.Cancel, dialog.ShowDialog());
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        [Fact]
+        public void WizardFollowsTheScrolledViewAndAStartLineBeyondTheFile()
+        {
+            string input = Path.Combine(Path.GetTempPath(), "vtc-fixed.txt");
+            File.WriteAllText(input, "Name      Ort       Betrag              \r\nMüller    Bonn      1234,50             \r\n");
+            var cp = new ConvertParameter { IsOriginFileTypeFixed = true };
+            foreach (int width in new[] { 10, 10, 20 })
+                cp.ColumnCollection.Columns.Add(new ColumnFormat(width));
+            using (var dialog = new ConvertDialog(cp, input))
+            {
+                dialog.Show();
+                Field<Convert1>(dialog, "_convert1").StartWithLine = 10;
+                Assert.Equal(1, Field<VScrollBar>(dialog, "vsbRight").Value);
+
+                Invoke(dialog, "btnNext_Click"); // fixed widths page
+                Field<HScrollBar>(dialog, "hsbBottom").Value = 5;
+                float fontW = Field<float>(dialog, "_fontW");
+                var handler = dialog.GetType().GetMethod("panDataArea_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                handler.Invoke(dialog, new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, (int)(5.5f * fontW), 40, 0) });
+                Assert.Equal(new[] { 20, 40 }, Field<Convert4>(dialog, "_convert4").Columns.ToPositionArray());
+
+                handler = dialog.GetType().GetMethod("panDataArea_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                handler.Invoke(dialog, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, (int)(35f * fontW), 40, 0) });
+                Assert.Equal(1, Field<int>(dialog, "_mouseOriginIndex"));
+            }
         }
 
         /// <summary>

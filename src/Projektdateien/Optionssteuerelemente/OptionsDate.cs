@@ -42,9 +42,9 @@ namespace Visual_Text_Converter
             try
             {
                 this.lblDateDate.Text = (this.ckbDateUseStandard.Checked) ? DateTime.Now.ToShortDateString() : DateTime.Now.ToString(this.txtDateMask.Text.Trim());
-                this.Item_Changed(sender, e);
             }
             catch { }
+            this.Item_Changed(sender, e);
         }
 
         private void lsbDateListBox_DoubleClick(object sender, EventArgs e)

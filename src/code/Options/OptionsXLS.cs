@@ -63,6 +63,7 @@ namespace Visual_Text_Converter {
             foreach (System.Drawing.FontFamily fontFamily in fontFamilies) {
                 cmbXlsFontName.Items.Add(fontFamily.Name);
             }
+            installedFontCollection.Dispose();
 
             // Schrift
             ckbXlsFontStandard.Checked = UserSettings.XlsFontStandard;
