@@ -72,7 +72,7 @@ namespace Visual_Text_Converter {
             for (int i = this.Project.ConvertParameter.HeaderLines; i < this.Rows.Count; i++) {
                 BsonDocumentItem item2 = new BsonDocumentItem("Daten");
                 for (int k = 0; k < coluParamArr.Length; k++) {
-                    var value = k < this.Rows[i].Length ? this.Rows[i][k] : null;
+                    var value = this.GetValue(i, k);
                     if (value == null) {
                         item2.Value.Add(new BsonNullItem(strArr[k]));
                     } else if (coluParamArr[k].Fomat == ItemFormat.Standard) {

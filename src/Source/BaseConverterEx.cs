@@ -19,6 +19,13 @@ namespace Visual_Text_Converter {
             CreateDataList();
         }
 
+        /// <summary>
+        /// Die Zelle der Zeile row in Spalte column; null, wenn die Zeile kürzer ist.
+        /// </summary>
+        internal object GetValue(int row, int column) {
+            return column < _rows[row].Length ? _rows[row][column] : null;
+        }
+
         private void BaseConverterEx_UseInputFile(UseFileEventArgs e) {
             e.UseFile = false;
         }

@@ -66,7 +66,7 @@ namespace Visual_Text_Converter {
             for (int i = this.Project.ConvertParameter.HeaderLines; i < this.Rows.Count; i++) {
                 this.OutputStream.WriteLine("    -");
                 for (int k = 0; k < coluParamArr.Length; k++) {
-                    var value = k < this.Rows[i].Length ? this.Rows[i][k] : null;
+                    var value = this.GetValue(i, k);
                     if (value == null) {
                         WriteLine("      {0}: null", strArr[k]);
                     } else if ((coluParamArr[k].Fomat == ItemFormat.Standard) && Double.TryParse(value.ToString(), out dValue)) {

@@ -148,14 +148,6 @@ namespace Visual_Text_Converter
         }
 
         /// <summary>
-        /// Die Zelle der Zeile row in Spalte column; null, wenn die Zeile kürzer ist.
-        /// </summary>
-        private object GetValue(int row, int column)
-        {
-            return column < Rows[row].Length ? Rows[row][column] : null;
-        }
-
-        /// <summary>
         /// Anzahl der Nachkommastellen einer Gleitkommazahl.
         /// </summary>
         private static int GetDecimals(double value)

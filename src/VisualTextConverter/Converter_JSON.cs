@@ -66,7 +66,7 @@ namespace Visual_Text_Converter
                 StringBuilder line = new StringBuilder("    {");
                 for (int k = 0; k < names.Length; k++)
                 {
-                    object value = k < this.Rows[i].Length ? this.Rows[i][k] : null;
+                    object value = this.GetValue(i, k);
                     line.Append(k == 0 ? " " : ", ").Append(names[k]).Append(": ");
                     if (value == null)
                         line.Append("null");

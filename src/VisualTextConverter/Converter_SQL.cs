@@ -78,7 +78,7 @@ namespace Visual_Text_Converter
 			{
 				for (int y = 0; y < columns.Length; y++)
 				{
-					var value = y < this.Rows[i].Length ? this.Rows[i][y] : null;
+					var value = this.GetValue(i, y);
 
 					if (value != null)
 					{
@@ -238,7 +238,7 @@ namespace Visual_Text_Converter
 				var values = new String[columns.Length];
 				for (int y = 0; y < columns.Length; y++)
 				{
-					var value = y < this.Rows[i].Length ? this.Rows[i][y] : null;
+					var value = this.GetValue(i, y);
 
 					if (value == null)
 					{

@@ -70,8 +70,8 @@ namespace Visual_Text_Converter
             {
                 var row = table.NewRow();
                 for (int y = 0; y < count; y++)
-                    if (y < Rows[i].Length && Rows[i][y] != null)
-                        row[y] = ToString(Rows[i][y], true);
+                    if (GetValue(i, y) != null)
+                        row[y] = ToString(GetValue(i, y), true);
                 table.Rows.Add(row);
             }
 

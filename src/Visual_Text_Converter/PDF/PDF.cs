@@ -128,7 +128,7 @@ namespace Visual_Text_Converter
 				PdfFontDict fontDictUser = null;
 				for (int c = 0; c < columnFormats.Length; c++)
 				{
-					object value = c < Rows[r].Length ? Rows[r][c] : null;
+					object value = GetValue(r, c);
 					string text = null;
 					if (value != null)
 					{
@@ -267,7 +267,7 @@ namespace Visual_Text_Converter
 				string[] curLine = new string[columnItems.Count];
 				for (int i = 0; i < columnItems.Count; i++)
 				{
-					curLine[i] = i >= Rows[rowNumber].Length || Rows[rowNumber][i] == null ? "" : Rows[rowNumber][i].ToString();
+					curLine[i] = GetValue(rowNumber, i) == null ? "" : GetValue(rowNumber, i).ToString();
 				}
 
 				textDict.AddRow(false, fontSize, "T2", columnItems.ToAligns(), curLine);
