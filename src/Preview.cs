@@ -12,49 +12,49 @@ namespace Visual_Text_Converter
         {
             if (base.OpenInput() != null)
             {
-                bool flag = false;
-                string[] lines = null;
-                while ((lines = base.ReadLine()) != null)
+                bool columnsAdded = false;
+                string[] fields = null;
+                while ((fields = base.ReadLine()) != null)
                 {
-                    if (flag)
+                    if (columnsAdded)
                     {
-                        listView.Items.Add(new ListViewItem(lines));
+                        listView.Items.Add(new ListViewItem(fields));
                         continue;
                     }
-                    int index = 0;
+                    int columnIndex = 0;
                     ColumnFormat format = null;
-                    bool flag2 = this.Project.ConvertParameter.HeaderLines == 1;
+                    bool firstLineIsHeader = this.Project.ConvertParameter.HeaderLines == 1;
                     if (this.Project.ConvertParameter.ColumnCollection.Columns.Count == 0)
                     {
                         listView.Columns.Add(this.Project.Name);
                     }
                     else
                     {
-                        int num2 = 0;
-                        int num3 = lines.Length;
-                        while (num2 < num3)
+                        int fieldIndex = 0;
+                        int fieldCount = fields.Length;
+                        while (fieldIndex < fieldCount)
                         {
-                            format = this.Project.ConvertParameter.ColumnCollection.Columns[index];
-                            index++;
+                            format = this.Project.ConvertParameter.ColumnCollection.Columns[columnIndex];
+                            columnIndex++;
                             if (format.Fomat != ItemFormat.Skip)
                             {
-                                if (!flag2)
+                                if (!firstLineIsHeader)
                                 {
-                                    listView.Columns.Add(this.CreateHeader(num2));
+                                    listView.Columns.Add(this.CreateHeader(fieldIndex));
                                 }
                                 else
                                 {
-                                    listView.Columns.Add(lines[num2]);
+                                    listView.Columns.Add(fields[fieldIndex]);
                                 }
-                                num2++;
+                                fieldIndex++;
                             }
                         }
                     }
-                    if (!flag2)
+                    if (!firstLineIsHeader)
                     {
-                        listView.Items.Add(new ListViewItem(lines));
+                        listView.Items.Add(new ListViewItem(fields));
                     }
-                    flag = true;
+                    columnsAdded = true;
                 }
                 listView.Tag = 0;
             }
