@@ -28,7 +28,7 @@ namespace Visual_Text_Converter {
       private float _fontW;
       private float _fontH;
 
-      private string[] _saptions;
+      private string[] _formatNames;
 
       public ConvertDialog(ConvertParameter cp, string inputFile) {
          _convertParameter = cp;
@@ -82,7 +82,7 @@ namespace Visual_Text_Converter {
 
          _convert4.FormatChanged += delegate { panDataArea.Refresh(); };
 
-         _saptions = _convert4.FormatNames;
+         _formatNames = _convert4.FormatNames;
 
          // Calculate the size of the fontsize
          Graphics g = this.panDataArea.CreateGraphics();
@@ -197,7 +197,7 @@ namespace Visual_Text_Converter {
 
          // _convert1 for start line is active
          if (_convert1.Visible) {
-            int lineNumberAreaWidth = Convert.ToInt32(_fontW * (2 + Convert.ToInt32((i + 7)).ToString().Length));
+            int lineNumberAreaWidth = Convert.ToInt32(_fontW * (2 + (i + 7).ToString().Length));
             StringFormat allcenter = new StringFormat();
 
             RectangleF lineNumberArea = new RectangleF(lineNumberAreaWidth + 1 - hScrollWidth, 0, Math.Max(r.Width, maxLineWidth), _fontH - 1);
@@ -213,7 +213,7 @@ namespace Visual_Text_Converter {
                g.Clip = clip;
                ControlPaint.DrawBorder3D(g, 0, (int)currentY, lineNumberAreaWidth, (int)_fontH, Border3DStyle.Raised);
                lineNumber.Y = currentY - 1;
-               g.DrawString(Convert.ToInt32(i + 1).ToString(), SystemFonts.DialogFont, SystemBrushes.ControlText, lineNumber, allcenter);
+               g.DrawString((i + 1).ToString(), SystemFonts.DialogFont, SystemBrushes.ControlText, lineNumber, allcenter);
                g.Clip = dataArea;
                if (i >= 0 && i < _inputLines.Length) {
                   lineNumberArea.Y = currentY - 1;
@@ -231,18 +231,18 @@ namespace Visual_Text_Converter {
          else if (_convert2.Visible) {
             #region Line Ressources for mouseposition
             int count = 0;
-            float currRressPosY = 15;
+            float currTickPosY = 15;
             float currScalePosY = 16;
             int step = 0;
 
-            for (float currRressPosX = 1; currRressPosX <= r.Right; currRressPosX += _fontW) {
+            for (float currTickPosX = 1; currTickPosX <= r.Right; currTickPosX += _fontW) {
                if (step == 0) {
                   if (count != 0) {
-                     e.Graphics.DrawString(count.ToString(), font, SystemBrushes.ControlText, currRressPosX - _fontW - hScrollWidth, 0);
+                     e.Graphics.DrawString(count.ToString(), font, SystemBrushes.ControlText, currTickPosX - _fontW - hScrollWidth, 0);
                   }
                   count += 10;
                }
-               e.Graphics.DrawLine(SystemPens.WindowFrame, currRressPosX - hScrollWidth, Convert.ToSingle(step == 0 ? currRressPosY - 3 : step == 5 ? currRressPosY - 1 : currRressPosY), currRressPosX - hScrollWidth, currScalePosY);
+               e.Graphics.DrawLine(SystemPens.WindowFrame, currTickPosX - hScrollWidth, step == 0 ? currTickPosY - 3 : step == 5 ? currTickPosY - 1 : currTickPosY, currTickPosX - hScrollWidth, currScalePosY);
                step++;
                if (step == 10) {
                   step = 0;
@@ -270,7 +270,7 @@ namespace Visual_Text_Converter {
             }
 
             if (_mouseX != -1) {
-               currentY = _fontW * _mouseX + 1; ;
+               currentY = _fontW * _mouseX + 1;
                Pen gridPen = new Pen(SystemColors.ControlText);
                gridPen.DashStyle = DashStyle.Dot;
                e.Graphics.DrawLine(gridPen, currentY, currScalePosY + 2, currentY, r.Height);
@@ -280,7 +280,7 @@ namespace Visual_Text_Converter {
 
          // _convert3 for mark SPLIT separators is active
          else if (_convert3.Visible) {
-            float tabTop = -hScrollWidth;
+            float tabX = -hScrollWidth;
             float[] tabs = FN.GetTabPosList(_inputLines, i, i + Convert.ToInt32((r.Bottom - top) / _fontH) - 1, _fontW);
             allcenterleft.SetTabStops(0.0f, tabs);
 
@@ -293,10 +293,10 @@ namespace Visual_Text_Converter {
                currentY += _fontH;
             }
 
-            int p1 = Math.Max(r.Right, (int)maxLineWidth);
-            for (int tabStopIndex = 0; tabStopIndex < tabs.Length && tabTop < p1; tabStopIndex++) {
-               tabTop += tabs[tabStopIndex];
-               e.Graphics.DrawLine(SystemPens.ControlText, tabTop, top, tabTop, r.Height);
+            int maxLineWidthInt = Math.Max(r.Right, (int)maxLineWidth);
+            for (int tabStopIndex = 0; tabStopIndex < tabs.Length && tabX < maxLineWidthInt; tabStopIndex++) {
+               tabX += tabs[tabStopIndex];
+               e.Graphics.DrawLine(SystemPens.ControlText, tabX, top, tabX, r.Height);
             }
          }
 
@@ -335,7 +335,7 @@ namespace Visual_Text_Converter {
                   columnRect = new Rectangle((int)colLeft, 0, (int)(colFormat.Width * _fontW) + (c == 0 ? 1 : -1), listHeight);
 
                   ControlPaint.DrawBorder3D(g, columnRect, Border3DStyle.RaisedInner);
-                  g.DrawString(_saptions[(int)colFormat.Fomat], SystemFonts.DialogFont, SystemBrushes.ControlText, columnRect, allcenterleft);
+                  g.DrawString(_formatNames[(int)colFormat.Fomat], SystemFonts.DialogFont, SystemBrushes.ControlText, columnRect, allcenterleft);
 
                   currentX = _fontW * positionArray[c] + 1 - hScrollWidth;
                   if (_convert4.SelctedColumns.Contains(c)) {
@@ -349,7 +349,7 @@ namespace Visual_Text_Converter {
                   area.Y = currentY - 1;
                   g.DrawString(_inputLines[i], font, SystemBrushes.ControlText, area, allcenterleft);
                   i++;
-                  currentY += +_fontH;
+                  currentY += _fontH;
                }
             }
             #endregion
@@ -367,7 +367,7 @@ namespace Visual_Text_Converter {
                   columnRect = new Rectangle((int)currentX + 1, 0, (int)tabs[t], listHeight);
 
                   ControlPaint.DrawBorder3D(g, columnRect, Border3DStyle.RaisedInner);
-                  g.DrawString(_saptions[(int)colFormat.Fomat], SystemFonts.DialogFont, SystemBrushes.ControlText, columnRect, allcenterleft);
+                  g.DrawString(_formatNames[(int)colFormat.Fomat], SystemFonts.DialogFont, SystemBrushes.ControlText, columnRect, allcenterleft);
 
                   if (_convert4.SelctedColumns.Contains(t)) {
                      e.Graphics.FillRectangle(Brushes.AliceBlue, new Rectangle((int)currentX + 1, listHeight + 2, (int)tabs[t] - 1, r.Height - listHeight));
