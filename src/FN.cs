@@ -311,13 +311,13 @@ namespace Visual_Text_Converter {
             return sb.ToString();
         }
 
-        internal static string[] PrepareVar(string[] lines, bool umpteenSeparatorAsOne, string textDistinctiveMark) {
+        internal static string[] PrepareVar(string[] fields, bool umpteenSeparatorAsOne, string textDistinctiveMark) {
             if (umpteenSeparatorAsOne) {
-                string[] ret = new string[lines.Length];
+                string[] ret = new string[fields.Length];
                 int pos = 0;
-                for (int i = 0; i < lines.Length; i++) {
-                    if (lines[i] != "") {
-                        ret[pos] = lines[i];
+                for (int i = 0; i < fields.Length; i++) {
+                    if (fields[i] != "") {
+                        ret[pos] = fields[i];
                         pos++;
                     }
                 }
@@ -325,7 +325,7 @@ namespace Visual_Text_Converter {
                 return ret;
             }
             else {
-                return lines;
+                return fields;
             }
         }
 

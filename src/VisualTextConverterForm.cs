@@ -28,10 +28,10 @@ namespace Visual_Text_Converter
           #endregion
 
           #region Wiederherstellung der letzten Spaltenbreiten
-            int[] sLVewColunsWidths = UserSettings.ListProjectsColumns;
-            for( int i = 0; (i < sLVewColunsWidths.Length) && (i < lsvProjects.Columns.Count); ++i )
-                if( sLVewColunsWidths[i] != 0)
-                    lsvProjects.Columns[i].Width = sLVewColunsWidths[i];
+            int[] columnWidths = UserSettings.ListProjectsColumns;
+            for( int i = 0; (i < columnWidths.Length) && (i < lsvProjects.Columns.Count); ++i )
+                if( columnWidths[i] != 0)
+                    lsvProjects.Columns[i].Width = columnWidths[i];
           #endregion
 
           #region Wiederherstellung der letzten Fensterposition
@@ -86,11 +86,11 @@ namespace Visual_Text_Converter
           // Speichern der UserSettings
            { 
             // Speichern der ListViewenSpaltenbreite
-                List<int> lLVewColunsWidths = new List<int>();
+                List<int> columnWidths = new List<int>();
                 for( int i = 0; i < lsvProjects.Columns.Count; ++i )
-                    lLVewColunsWidths.Add( lsvProjects.Columns[i].Width );
+                    columnWidths.Add( lsvProjects.Columns[i].Width );
 
-                UserSettings.ListProjectsColumns = lLVewColunsWidths.ToArray();
+                UserSettings.ListProjectsColumns = columnWidths.ToArray();
  
             // Speichern der Fensterposition?
               if( UserSettings.GeneralSaveWinRect )
@@ -292,8 +292,8 @@ namespace Visual_Text_Converter
               // Optionen       
                 case MenuItemType.HomeOptions:
                 {
-                    OptionsDialog aciontsOptionsDialog = new OptionsDialog();
-                    aciontsOptionsDialog.ShowDialog( this );
+                    OptionsDialog optionsDialog = new OptionsDialog();
+                    optionsDialog.ShowDialog( this );
                     FN.SetMenu();
                 }
                 break;
