@@ -31,45 +31,16 @@ namespace Visual_Text_Converter
         /// </summary>
         public delegate void ItemChangedEventHandler(object sender, EventArgs e);
 
-        private ItemChangedEventHandler wItemChanged;
         /// <summary>
         /// Bezeichnet das Ereigniss, welches eintritt, wenn ein Datensatz geändert wird-
         /// </summary>
-        public event ItemChangedEventHandler ItemChanged
-        {
-            add
-            {
-                ItemChangedEventHandler wItemChangedPre;
-                ItemChangedEventHandler wItemChangedCurrent = wItemChanged;
-                do
-                {
-                    wItemChangedPre = wItemChangedCurrent;
-                    wItemChangedCurrent = System.Threading.Interlocked.CompareExchange(ref wItemChanged,
-                        wItemChangedPre + value,
-                        wItemChangedPre);
-                }
-                while (wItemChangedCurrent != wItemChangedPre);
-            }
-            remove
-            {
-                ItemChangedEventHandler wItemChangedPre;
-                ItemChangedEventHandler wItemChangedCurrent = wItemChanged;
-                do
-                {
-                    wItemChangedPre = wItemChangedCurrent;
-                    wItemChangedCurrent = System.Threading.Interlocked.CompareExchange(ref wItemChanged,
-                        wItemChangedPre - value,
-                        wItemChangedPre);
-                }
-                while (wItemChangedCurrent != wItemChangedPre);
-            }
-        }
+        public event ItemChangedEventHandler ItemChanged;
 
         private void Item_CheckedChanged(object sender, EventArgs e)
         {
-            if (wItemChanged != null)
+            if (ItemChanged != null)
             {
-                wItemChanged(sender, e);
+                ItemChanged(sender, e);
             }
         }
 
