@@ -27,9 +27,9 @@ namespace Visual_Text_Converter
         {
         }
 
-        private string ChangeText(object obj)
+        private string ChangeText(object value)
         {
-            string text = Convert.ToString(obj);
+            string text = Convert.ToString(value);
             if (FN.IsNullOrEmpty(text))
             {
                 return "";
@@ -51,11 +51,10 @@ namespace Visual_Text_Converter
         {
             if (Program.RunGUI)
             {
-                object obj2 = null;
-                if (this.ShowDialog(ref obj2))
+                object parameter = null;
+                if (this.ShowDialog(ref parameter))
                 {
-                    ConvertParameter parameter = (ConvertParameter)obj2;
-                    this.DoSave(parameter);
+                    this.DoSave((ConvertParameter)parameter);
                     return true;
                 }
                 return false;
@@ -103,9 +102,9 @@ namespace Visual_Text_Converter
                 for (int i = 0; (i < base.Rows.Count) && (i < this.Project.ConvertParameter.HeaderLines); i++)
                 {
                     this.WriteLine("    <tr>");
-                    foreach (object obj2 in base.Rows[i])
+                    foreach (object cell in base.Rows[i])
                     {
-                        string text = Convert.ToString(obj2);
+                        string text = Convert.ToString(cell);
                         if (FN.IsNullOrEmpty(text))
                         {
                             this.WriteLine("     <th>&nbsp;</th>");
@@ -120,31 +119,31 @@ namespace Visual_Text_Converter
                 this.WriteLine("   </thead>");
             }
             this.WriteLine("   <tbody>");
-            int header = this.Project.ConvertParameter.HeaderLines;
-            while (header < base.Rows.Count)
+            int row = this.Project.ConvertParameter.HeaderLines;
+            while (row < base.Rows.Count)
             {
                 this.WriteLine("    <tr>");
-                foreach (object obj3 in base.Rows[header])
+                foreach (object cell in base.Rows[row])
                 {
-                    if (FN.IsNullOrEmpty(Convert.ToString(obj3)))
+                    if (FN.IsNullOrEmpty(Convert.ToString(cell)))
                     {
                         this.WriteLine("     <td>&nbsp;</td>");
                     }
-                    else if ((obj3 is int) || (obj3 is double))
+                    else if ((cell is int) || (cell is double))
                     {
-                        this.WriteLine("     <td align='right'>{0}</td>", new object[] { obj3 });
+                        this.WriteLine("     <td align='right'>{0}</td>", new object[] { cell });
                     }
-                    else if (obj3 is DateTime)
+                    else if (cell is DateTime)
                     {
-                        this.WriteLine("     <td align='center'>{0}</td>", new object[] { obj3 });
+                        this.WriteLine("     <td align='center'>{0}</td>", new object[] { cell });
                     }
-                    else if (obj3 is string)
+                    else if (cell is string)
                     {
-                        this.WriteLine("     <td>{0}</td>", new object[] { this.ChangeText(obj3) });
+                        this.WriteLine("     <td>{0}</td>", new object[] { this.ChangeText(cell) });
                     }
                 }
                 this.WriteLine("    </tr>");
-                header++;
+                row++;
             }
             this.WriteLine("   </tbody>");
             this.WriteLine("  </table>");
@@ -157,12 +156,12 @@ namespace Visual_Text_Converter
                 this.WriteLine("  <p>");
                 if (!FN.IsNullOrEmpty(convert.Date))
                 {
-                    string str = convert.Date;
-                    if (str.Contains("&DATUM"))
+                    string date = convert.Date;
+                    if (date.Contains("&DATUM"))
                     {
-                        str = str.Replace("&DATUM", DateTime.Now.ToString("D"));
+                        date = date.Replace("&DATUM", DateTime.Now.ToString("D"));
                     }
-                    this.WriteLine("   <small><i>{0}</i></small><br>", new object[] { str });
+                    this.WriteLine("   <small><i>{0}</i></small><br>", new object[] { date });
                 }
                 if (!FN.IsNullOrEmpty(convert.Author))
                 {

@@ -36,8 +36,8 @@ namespace Visual_Text_Converter
 
         private void WriteFont(string name, OptionsFontStyle style, int size)
         {
-            string[] strArray = new string[] { "", ";SI", ";SB", ";SBI" };
-            this.WriteLine("P;E{0};M{1}{2}", new object[] { name, size * 20, strArray[(int)style] });
+            string[] styles = new string[] { "", ";SI", ";SB", ";SBI" };
+            this.WriteLine("P;E{0};M{1}{2}", new object[] { name, size * 20, styles[(int)style] });
         }
 
         private void WriteLineItems(string[] items, int lineIndex, ConvertParameter convert, ColumnFormat[] columns)
@@ -46,24 +46,24 @@ namespace Visual_Text_Converter
             {
                 this.WriteLine("F;S{0}2;R{1}", new object[] { (lineIndex == (this.Project.ConvertParameter.HeaderLines - 1)) ? "DBM" : "DM", lineIndex + 1 });
             }
-            string str = convert.SheetProtection ? ";P" : "";
+            string protection = convert.SheetProtection ? ";P" : "";
             for (int i = 0; i < items.Length; i++)
             {
-                object obj2;
-                obj2 = this.GetCell(items[i], (i < columns.Length) ? columns[i] : null);
-                if (obj2 != null)
+                object value;
+                value = this.GetCell(items[i], (i < columns.Length) ? columns[i] : null);
+                if (value != null)
                 {
-                    if (obj2 is DateTime)
+                    if (value is DateTime)
                     {
-                        this.WriteLine("C;Y{0};X{1}{2};K\"{3}\"", new object[] { lineIndex + 1, i + 1, str, obj2.ToString() });
+                        this.WriteLine("C;Y{0};X{1}{2};K\"{3}\"", new object[] { lineIndex + 1, i + 1, protection, value.ToString() });
                     }
-                    else if (obj2 is double)
+                    else if (value is double)
                     {
-                        this.WriteLine("C;Y{0};X{1}{2};K{3}", new object[] { lineIndex + 1, i + 1, str, this.ToString(obj2, true) });
+                        this.WriteLine("C;Y{0};X{1}{2};K{3}", new object[] { lineIndex + 1, i + 1, protection, this.ToString(value, true) });
                     }
-                    else if (obj2 is string)
+                    else if (value is string)
                     {
-                        this.WriteLine("C;Y{0};X{1}{2};K\"{3}\"", new object[] { lineIndex + 1, i + 1, str, this.ChangeText(obj2.ToString()) });
+                        this.WriteLine("C;Y{0};X{1}{2};K\"{3}\"", new object[] { lineIndex + 1, i + 1, protection, this.ChangeText(value.ToString()) });
                     }
                 }
             }
@@ -73,11 +73,10 @@ namespace Visual_Text_Converter
         {
             if (Program.RunGUI)
             {
-                object obj2 = null;
-                if (this.ShowDialog(ref obj2))
+                object parameter = null;
+                if (this.ShowDialog(ref parameter))
                 {
-                    ConvertParameter parameter = (ConvertParameter)obj2;
-                    this.DoSave(parameter);
+                    this.DoSave((ConvertParameter)parameter);
                     return true;
                 }
                 return false;
@@ -99,7 +98,7 @@ namespace Visual_Text_Converter
             else
             {
                 this.WriteFont(convert.FontName, convert.FontStyle, convert.FontSize);
-                this.WriteFont(convert.FontName, ((convert.FontStyle == OptionsFontStyle.Standard) || (convert.FontStyle == OptionsFontStyle.Bold)) ? OptionsFontStyle.Bold : (OptionsFontStyle.Bold | OptionsFontStyle.Italic), convert.FontSize);
+                this.WriteFont(convert.FontName, ((convert.FontStyle == OptionsFontStyle.Standard) || (convert.FontStyle == OptionsFontStyle.Bold)) ? OptionsFontStyle.Bold : OptionsFontStyle.Bold_Italic, convert.FontSize);
             }
             if (convert.NoHeader)
             {
