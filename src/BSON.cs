@@ -34,9 +34,9 @@ namespace Visual_Text_Converter {
 
         internal override bool Save() {
             if (Program.RunGUI) {
-                object obj = null;
-                if (ShowDialog(ref obj)) {
-                    DoSave((ConvertParameter)obj);
+                object parameter = null;
+                if (ShowDialog(ref parameter)) {
+                    DoSave((ConvertParameter)parameter);
                     return true;
                 } else {
                     return false;
@@ -48,62 +48,62 @@ namespace Visual_Text_Converter {
         }
 
         private void DoSave(ConvertParameter convert) {
-            ColumnFormat[] coluParamArr = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
+            ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
 
-            BsonDocument context = new BsonDocument();
+            BsonDocument document = new BsonDocument();
             if (!string.IsNullOrEmpty(convert.Title)) {
-                context.Items.Add(new BsonStringItem("Titel", convert.Title));
+                document.Items.Add(new BsonStringItem("Titel", convert.Title));
             }
             if (!string.IsNullOrEmpty(convert.Author)) {
-                context.Items.Add(new BsonStringItem("Autor", convert.Author));
+                document.Items.Add(new BsonStringItem("Autor", convert.Author));
             }
             if (convert.UseDate) {
-                context.Items.Add(new BsonDateTimeItem("Datum", DateTime.Now));
+                document.Items.Add(new BsonDateTimeItem("Datum", DateTime.Now));
             }
-            string[] strArr = new string[coluParamArr.Length];
+            string[] names = new string[columns.Length];
             if (this.Rows.Count != 0) {
-                object[] objArr = this.Project.ConvertParameter.HeaderLines != 0 ? this.Rows[0] : new object[0];
-                for (int j = 0; j < coluParamArr.Length; j++) {
-                    strArr[j] = (j < objArr.Length) && (objArr[j] != null) ? objArr[j].ToString() : CreateHeader(j);
+                object[] captions = this.Project.ConvertParameter.HeaderLines != 0 ? this.Rows[0] : new object[0];
+                for (int j = 0; j < columns.Length; j++) {
+                    names[j] = (j < captions.Length) && (captions[j] != null) ? captions[j].ToString() : CreateHeader(j);
                 }
             }
 
             BsonArrayItem dataList = new BsonArrayItem("Tabelle");
             for (int i = this.Project.ConvertParameter.HeaderLines; i < this.Rows.Count; i++) {
-                BsonDocumentItem item2 = new BsonDocumentItem("Daten");
-                for (int k = 0; k < coluParamArr.Length; k++) {
+                BsonDocumentItem record = new BsonDocumentItem("Daten");
+                for (int k = 0; k < columns.Length; k++) {
                     var value = this.GetValue(i, k);
                     if (value == null) {
-                        item2.Value.Add(new BsonNullItem(strArr[k]));
-                    } else if (coluParamArr[k].Fomat == ItemFormat.Standard) {
+                        record.Value.Add(new BsonNullItem(names[k]));
+                    } else if (columns[k].Fomat == ItemFormat.Standard) {
                         double dValue = 0;
                         long lValue = 0;
                         Int32 iValue = 0;
                         if (Int32.TryParse(value.ToString(), out iValue)) {
-                            item2.Value.Add(new BsonInt32Item(strArr[k], iValue));
+                            record.Value.Add(new BsonInt32Item(names[k], iValue));
                         } else if (Int64.TryParse(value.ToString(), out lValue)) {
-                            item2.Value.Add(new BsonInt64Item(strArr[k], lValue));
+                            record.Value.Add(new BsonInt64Item(names[k], lValue));
                         } else if (Double.TryParse(value.ToString(), out dValue)) {
-                            item2.Value.Add(new BsonDoubleItem(strArr[k], dValue));
+                            record.Value.Add(new BsonDoubleItem(names[k], dValue));
                         } else {
-                            item2.Value.Add(new BsonStringItem(strArr[k], value.ToString()));
+                            record.Value.Add(new BsonStringItem(names[k], value.ToString()));
                         }
-                    } else if (coluParamArr[k].Fomat == ItemFormat.Date) {
-                        DateTime bDate = DateTime.Now;
-                        if (DateTime.TryParse(value.ToString(), out bDate)) {
-                            item2.Value.Add(new BsonDateTimeItem(strArr[k], bDate));
+                    } else if (columns[k].Fomat == ItemFormat.Date) {
+                        DateTime date = DateTime.Now;
+                        if (DateTime.TryParse(value.ToString(), out date)) {
+                            record.Value.Add(new BsonDateTimeItem(names[k], date));
                         } else {
-                            item2.Value.Add(new BsonStringItem(strArr[k], value.ToString()));
+                            record.Value.Add(new BsonStringItem(names[k], value.ToString()));
                         }
                     } else {
-                        item2.Value.Add(new BsonStringItem(strArr[k], value.ToString()));
+                        record.Value.Add(new BsonStringItem(names[k], value.ToString()));
                     }
                 }
-                dataList.Value.Add(item2);
+                dataList.Value.Add(record);
             }
-            context.Items.Add(dataList);
+            document.Items.Add(dataList);
             using (BinaryWriter writer = new BinaryWriter(this.OutputStream.BaseStream)) {
-                writer.Write(context.ToBytes());
+                writer.Write(document.ToBytes());
             }
         }
     }

@@ -33,13 +33,13 @@ namespace Visual_Text_Converter {
         private void CreateDataList() {
             StreamReader reader = OpenInput();
             if (reader != null) {
-                ColumnFormat[] coluParamArr = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
+                ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
                 string[] fields = null;
                 while ((fields = ReadLine()) != null) {
                     object[] cells = new object[fields.Length];
                     for (int colIndex = 0; colIndex < fields.Length; colIndex++) {
-                        if (colIndex < coluParamArr.Length) {
-                            cells[colIndex] = GetCell(fields[colIndex], coluParamArr[colIndex]);
+                        if (colIndex < columns.Length) {
+                            cells[colIndex] = GetCell(fields[colIndex], columns[colIndex]);
                         } else {
                             cells[colIndex] = GetCell(fields[colIndex], null);
                         }

@@ -44,7 +44,7 @@ namespace Visual_Text_Converter
 
         private void DoSave(ConvertParameter convert)
         {
-            ColumnFormat[] coluParamArr = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
+            ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
             int headerLines = this.Project.ConvertParameter.HeaderLines;
 
             WriteLine("{");
@@ -56,7 +56,7 @@ namespace Visual_Text_Converter
                 WriteLine("  \"Datum\": \"{0:s}\",", DateTime.Now);
 
             // Spaltenüberschriften, ohne Überschriftenzeile A, B, C, …
-            string[] names = new string[coluParamArr.Length];
+            string[] names = new string[columns.Length];
             for (int j = 0; j < names.Length; j++)
                 names[j] = Quote((headerLines != 0) && (j < this.Rows[0].Length) && (this.Rows[0][j] != null) ? this.Rows[0][j].ToString() : CreateHeader(j));
 

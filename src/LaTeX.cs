@@ -26,9 +26,9 @@ namespace Visual_Text_Converter {
 
         internal override bool Save() {
             if (Program.RunGUI) {
-                object obj = null;
-                if (ShowDialog(ref obj)) {
-                    DoSave((ConvertParameter)obj);
+                object parameter = null;
+                if (ShowDialog(ref parameter)) {
+                    DoSave((ConvertParameter)parameter);
                     return true;
                 } else {
                     return false;
@@ -43,7 +43,7 @@ namespace Visual_Text_Converter {
             NumberFormatInfo provider = new NumberFormatInfo();
             provider.CurrencyDecimalSeparator = ".";
             provider.CurrencyGroupSeparator = ",";
-            ColumnFormat[] coluParamArr = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
+            ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
 
             WriteLine("\\documentclass{article}");
             WriteLine("\\usepackage[utf8]{inputenc}");
@@ -63,8 +63,8 @@ namespace Visual_Text_Converter {
             WriteLine("\\begin{center}");
 
             StringBuilder sbTableParam = new StringBuilder("|");
-            for (int colIndex = 0; colIndex < coluParamArr.Length; colIndex++) {
-                switch (coluParamArr[colIndex].Fomat) {
+            for (int colIndex = 0; colIndex < columns.Length; colIndex++) {
+                switch (columns[colIndex].Fomat) {
                     case ItemFormat.Standard:
                         sbTableParam.Append("r|");
                         break;
@@ -82,16 +82,16 @@ namespace Visual_Text_Converter {
             WriteLine("\\hline");
 
             for (int rowIndex = 0; rowIndex < this.Rows.Count; rowIndex++) {
-                object[] objArr = this.Rows[rowIndex];
-                string[] collection = new string[coluParamArr.Length];
-                for (int colIndex = 0; colIndex < coluParamArr.Length; colIndex++) {
+                object[] cells = this.Rows[rowIndex];
+                string[] texts = new string[columns.Length];
+                for (int colIndex = 0; colIndex < columns.Length; colIndex++) {
                     if (rowIndex < this.Project.ConvertParameter.HeaderLines) {
-                        collection[colIndex] = "\\textsc{" + ((colIndex < objArr.Length) && (objArr[colIndex] != null) ? Escape(objArr[colIndex].ToString()) : "") + "}";
+                        texts[colIndex] = "\\textsc{" + ((colIndex < cells.Length) && (cells[colIndex] != null) ? Escape(cells[colIndex].ToString()) : "") + "}";
                     } else {
-                        collection[colIndex] = (colIndex < objArr.Length) && (objArr[colIndex] != null) ? Escape(objArr[colIndex].ToString()) : "";
+                        texts[colIndex] = (colIndex < cells.Length) && (cells[colIndex] != null) ? Escape(cells[colIndex].ToString()) : "";
                     }
                 }
-                WriteLine(string.Join(" & ", collection) + " \\\\");
+                WriteLine(string.Join(" & ", texts) + " \\\\");
                 if (rowIndex + 1 == this.Project.ConvertParameter.HeaderLines) {
                     WriteLine("\\hline");
                 }

@@ -24,9 +24,9 @@ namespace Visual_Text_Converter {
 
         internal override bool Save() {
             if (Program.RunGUI) {
-                object obj = null;
-                if (ShowDialog(ref obj)) {
-                    DoSave((ConvertParameter)obj);
+                object parameter = null;
+                if (ShowDialog(ref parameter)) {
+                    DoSave((ConvertParameter)parameter);
                     return true;
                 } else {
                     return false;
@@ -41,7 +41,7 @@ namespace Visual_Text_Converter {
             System.Globalization.NumberFormatInfo provider = new System.Globalization.NumberFormatInfo();
             provider.CurrencyDecimalSeparator = ".";
             provider.CurrencyGroupSeparator = ",";
-            ColumnFormat[] coluParamArr = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
+            ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
 
             WriteLine("---");
             if (convert.Title != "") {
@@ -53,11 +53,11 @@ namespace Visual_Text_Converter {
             if (convert.UseDate) {
                 WriteLine("  Date: {0:s}", DateTime.Now);
             }
-            string[] strArr = new string[coluParamArr.Length];
+            string[] names = new string[columns.Length];
             if (this.Rows.Count != 0) {
-                object[] objArr = this.Project.ConvertParameter.HeaderLines != 0 ? this.Rows[0] : new object[0];
-                for (int j = 0; j < coluParamArr.Length; j++) {
-                    strArr[j] = (j < objArr.Length) && (objArr[j] != null) ? objArr[j].ToString() : CreateHeader(j);
+                object[] captions = this.Project.ConvertParameter.HeaderLines != 0 ? this.Rows[0] : new object[0];
+                for (int j = 0; j < columns.Length; j++) {
+                    names[j] = (j < captions.Length) && (captions[j] != null) ? captions[j].ToString() : CreateHeader(j);
                 }
             }
 
@@ -65,14 +65,14 @@ namespace Visual_Text_Converter {
             this.OutputStream.WriteLine("  Records:");
             for (int i = this.Project.ConvertParameter.HeaderLines; i < this.Rows.Count; i++) {
                 this.OutputStream.WriteLine("    -");
-                for (int k = 0; k < coluParamArr.Length; k++) {
+                for (int k = 0; k < columns.Length; k++) {
                     var value = this.GetValue(i, k);
                     if (value == null) {
-                        WriteLine("      {0}: null", strArr[k]);
-                    } else if ((coluParamArr[k].Fomat == ItemFormat.Standard) && Double.TryParse(value.ToString(), out dValue)) {
-                        WriteLine("      {0}: {1}", strArr[k], dValue.ToString(provider));
+                        WriteLine("      {0}: null", names[k]);
+                    } else if ((columns[k].Fomat == ItemFormat.Standard) && Double.TryParse(value.ToString(), out dValue)) {
+                        WriteLine("      {0}: {1}", names[k], dValue.ToString(provider));
                     } else {
-                        WriteLine("      {0}: {1}", strArr[k], value);
+                        WriteLine("      {0}: {1}", names[k], value);
                     }
                 }
             }
