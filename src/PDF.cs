@@ -76,14 +76,14 @@ namespace Visual_Text_Converter
 
 		private string GetExpandHeadFootLine(string text, uint page, uint pages, DateTime dateTime)
 		{
-			StringBuilder dummy = new StringBuilder(text);
-			dummy.Replace("&SEITEN", pages.ToString());
-			dummy.Replace("&SEITE", page.ToString());
-			dummy.Replace("&DATUM", dateTime.ToShortDateString());
-			dummy.Replace("&ZEIT", dateTime.ToShortTimeString());
-			dummy.Replace("&PFAD", Path.GetDirectoryName(Project.OutputFile));
-			dummy.Replace("&DATEI", Path.GetFileName(Project.OutputFile));
-			return dummy.ToString();
+			StringBuilder result = new StringBuilder(text);
+			result.Replace("&SEITEN", pages.ToString());
+			result.Replace("&SEITE", page.ToString());
+			result.Replace("&DATUM", dateTime.ToShortDateString());
+			result.Replace("&ZEIT", dateTime.ToShortTimeString());
+			result.Replace("&PFAD", Path.GetDirectoryName(Project.OutputFile));
+			result.Replace("&DATEI", Path.GetFileName(Project.OutputFile));
+			return result.ToString();
 		}
 
 		internal override bool Save()
@@ -103,7 +103,7 @@ namespace Visual_Text_Converter
 								UserSettings.PdfSubject, UserSettings.PdfKeywords, UserSettings.PdfHeadline,
 								UserSettings.PdfFootline, UserSettings.PdfLandscape, UserSettings.PdfTypeFace,
 								UserSettings.PdfFontStyle, UserSettings.PdfFontSize, UserSettings.PdfPageSize,
-								(decimal)UserSettings.PdfPageWidth, (decimal)UserSettings.PdfPageHeight));
+								UserSettings.PdfPageWidth, UserSettings.PdfPageHeight));
 			return true;
 		}
 
@@ -222,12 +222,12 @@ namespace Visual_Text_Converter
 			PdfTextAndTables textDict = null;
 			PdfTableParams tableParams = null;
 
-			uint yPos = (uint)(fontSize * 1.5);
-			uint linesPerPage = ((uint)((convert.PdfLandscape ? convert.PdfPageWidth : convert.PdfPageHeight) * 72 / 25.4m) - 20 - (yPos * 4)) / yPos;
-			uint maxTables = (uint)(Rows.Count - Project.ConvertParameter.HeaderLines);
+			uint rowHeight = (uint)(fontSize * 1.5);
+			uint linesPerPage = ((uint)((convert.PdfLandscape ? convert.PdfPageWidth : convert.PdfPageHeight) * 72 / 25.4m) - 20 - (rowHeight * 4)) / rowHeight;
+			uint dataRows = (uint)(Rows.Count - Project.ConvertParameter.HeaderLines);
 
-			uint nTables = 1;
-			uint nPages = (uint)Math.Ceiling(maxTables / (double)linesPerPage);
+			uint pageNumber = 1;
+			uint pageCount = (uint)Math.Ceiling(dataRows / (double)linesPerPage);
 
 			var currentPageTimeStamp = DateTime.Now;
 
@@ -248,14 +248,14 @@ namespace Visual_Text_Converter
 
 					textDict = new PdfTextAndTables(pageSize, fontDictHead, fontDictText);
 					tableParams = new PdfTableParams(columnItems.ToWidths());
-					tableParams.YPos = yPos * 2;
-					tableParams.RowHeight = yPos;
+					tableParams.YPos = rowHeight * 2;
+					tableParams.RowHeight = rowHeight;
 					textDict.SetParams(pageDict, tableParams, colorYellowLeaf, Align.Left, 3);
 
 					// schreibe die Übeschriften an den Anfang der Tabelle
 
 					if (!String.IsNullOrEmpty(convert.PdfHeadline))
-						textDict.AddText(10, 10, GetExpandHeadFootLine(convert.PdfHeadline, nTables, nPages,
+						textDict.AddText(10, 10, GetExpandHeadFootLine(convert.PdfHeadline, pageNumber, pageCount,
 															 currentPageTimeStamp), fontSize, "T1", Align.Left);
 					textDict.AddRow(false, fontSize, "T1", columnItems.ToAligns(), columnItems.ToTexts());
 					linesOnPage = 0;
@@ -283,7 +283,7 @@ namespace Visual_Text_Converter
 					// schreibe die Fußzeile
 
 					if (!String.IsNullOrEmpty(convert.PdfFootline))
-						textDict.AddText(10, (uint)pageDict.PageHeight - yPos - 10, GetExpandHeadFootLine(convert.PdfFootline, nTables, nPages, currentPageTimeStamp), fontSize, "T1", Align.Left);
+						textDict.AddText(10, (uint)pageDict.PageHeight - rowHeight - 10, GetExpandHeadFootLine(convert.PdfFootline, pageNumber, pageCount, currentPageTimeStamp), fontSize, "T1", Align.Left);
 
 					contentDict.SetStream(textDict.EndTable(colorTableLines));
 					contentDict.SetStream(textDict.EndText());
@@ -291,7 +291,7 @@ namespace Visual_Text_Converter
 					WriteLine(pageDict.GetPageDict());
 					WriteLine(contentDict.GetContentDict());
 
-					nTables++;
+					pageNumber++;
 				}
 			}
 
