@@ -65,7 +65,7 @@ namespace Visual_Text_Converter
 		{
 			// Check filed types;
 			var columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
-			var sqlTypes = new SqlColumn[columns.Length];
+			var sqlColumns = new SqlColumn[columns.Length];
 			// - ohne Überschriftenzeile: Spaltennamen A, B, C, … als erste Zeile -
 			if (this.Project.ConvertParameter.HeaderLines == 0)
 			{
@@ -85,32 +85,32 @@ namespace Visual_Text_Converter
 						// - caption row -
 						if (i == 0)
 						{
-							sqlTypes[y] = new SqlColumn();
-							sqlTypes[y].Name = value.ToString();
+							sqlColumns[y] = new SqlColumn();
+							sqlColumns[y].Name = value.ToString();
 						}
 						else
 						{
 							// - error -
 							// wenn Type null ist;
-							if (sqlTypes[y].DataType == null)
-								sqlTypes[y].DataType = value.GetType();
+							if (sqlColumns[y].DataType == null)
+								sqlColumns[y].DataType = value.GetType();
 
-							if (sqlTypes[y].DataType != typeof(string) && sqlTypes[y].DataType != value.GetType())
-								sqlTypes[y].DataType = (sqlTypes[y].DataType == typeof(int) || sqlTypes[y].DataType == typeof(double)) && (value is int || value is double) ? typeof(double) : typeof(string);
+							if (sqlColumns[y].DataType != typeof(string) && sqlColumns[y].DataType != value.GetType())
+								sqlColumns[y].DataType = (sqlColumns[y].DataType == typeof(int) || sqlColumns[y].DataType == typeof(double)) && (value is int || value is double) ? typeof(double) : typeof(string);
 						}
 
 						// - width -
 						int width = value.ToString().Length;
-						if (sqlTypes[y].Width < width)
-							sqlTypes[y].Width = width;
+						if (sqlColumns[y].Width < width)
+							sqlColumns[y].Width = width;
 					}
 					else
 					{
 						// - caption row -
 						if (i == 0)
 						{
-							sqlTypes[y] = new SqlColumn();
-							sqlTypes[y].Name = "";
+							sqlColumns[y] = new SqlColumn();
+							sqlColumns[y].Name = "";
 						}
 					}
 				}
@@ -127,7 +127,7 @@ namespace Visual_Text_Converter
 				if (convert.CreateTable)
 				{
 					this.WriteLine("CREATE TABLE {0} (", convert.TableName);
-					foreach (var column in sqlTypes)
+					foreach (var column in sqlColumns)
 					{
 						if (column.DataType == typeof(int))
 						{

@@ -258,11 +258,11 @@ namespace Visual_Text_Converter
 		/// <returns>Excel column</returns>
 		private string ColumnIndexToName(int columnIndex)
 		{
-			char col = (char)((int)'A' + (columnIndex % 26));
+			char col = (char)('A' + (columnIndex % 26));
 			columnIndex /= 26;
 			if (columnIndex == 0)
 				return col.ToString();
-			char col2 = (char)((int)'A' - 1 + columnIndex);
+			char col2 = (char)('A' - 1 + columnIndex);
 			return col2.ToString() + col;
 		}
 
@@ -311,8 +311,7 @@ namespace Visual_Text_Converter
 			if (FN.IsNullOrEmpty(value))
 				return "";
 
-			return ChangeText(value
-				);
+			return ChangeText(value);
 		}
 
 		/// <summary>
