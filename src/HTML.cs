@@ -71,24 +71,24 @@ namespace Visual_Text_Converter
             }
             this.WriteLine("<html>");
             this.WriteLine(" <head>");
-            this.WriteLine("  <meta name=\"generator\" content=\"{0}\">", new object[] { System.Windows.Forms.Application.ProductName });
-            this.WriteLine("  <meta name=\"date\" content=\"{0:s}\">", new object[] { DateTime.Now });
+            this.WriteLine("  <meta name=\"generator\" content=\"{0}\">", System.Windows.Forms.Application.ProductName);
+            this.WriteLine("  <meta name=\"date\" content=\"{0:s}\">", DateTime.Now);
             if (!FN.IsNullOrEmpty(convert.Title))
             {
-                this.WriteLine("  <title>{0}</title>", new object[] { this.ChangeText(convert.Title) });
+                this.WriteLine("  <title>{0}</title>", this.ChangeText(convert.Title));
             }
             this.WriteLine(" </head>");
             this.WriteLine(" <body>");
             if (!FN.IsNullOrEmpty(convert.Header))
             {
                 this.WriteLine("  <center>");
-                this.WriteLine("   <h1>{0}</h1>", new object[] { convert.Header });
+                this.WriteLine("   <h1>{0}</h1>", convert.Header);
                 this.WriteLine("  </center>");
             }
             if (!FN.IsNullOrEmpty(convert.Description))
             {
                 this.WriteLine("  <p>");
-                this.WriteLine("   {0}", new object[] { convert.Description });
+                this.WriteLine("   {0}", convert.Description);
                 this.WriteLine("  </p>");
             }
             if (convert.HeaderLine)
@@ -111,7 +111,7 @@ namespace Visual_Text_Converter
                         }
                         else
                         {
-                            this.WriteLine("     <th>{0}</th>", new object[] { this.ChangeText(text) });
+                            this.WriteLine("     <th>{0}</th>", this.ChangeText(text));
                         }
                     }
                     this.WriteLine("    </tr>");
@@ -131,15 +131,15 @@ namespace Visual_Text_Converter
                     }
                     else if ((cell is int) || (cell is double))
                     {
-                        this.WriteLine("     <td align='right'>{0}</td>", new object[] { cell });
+                        this.WriteLine("     <td align='right'>{0}</td>", cell);
                     }
                     else if (cell is DateTime)
                     {
-                        this.WriteLine("     <td align='center'>{0}</td>", new object[] { cell });
+                        this.WriteLine("     <td align='center'>{0}</td>", cell);
                     }
                     else if (cell is string)
                     {
-                        this.WriteLine("     <td>{0}</td>", new object[] { this.ChangeText(cell) });
+                        this.WriteLine("     <td>{0}</td>", this.ChangeText(cell));
                     }
                 }
                 this.WriteLine("    </tr>");
@@ -161,15 +161,15 @@ namespace Visual_Text_Converter
                     {
                         date = date.Replace("&DATUM", DateTime.Now.ToString("D"));
                     }
-                    this.WriteLine("   <small><i>{0}</i></small><br>", new object[] { date });
+                    this.WriteLine("   <small><i>{0}</i></small><br>", date);
                 }
                 if (!FN.IsNullOrEmpty(convert.Author))
                 {
-                    this.WriteLine("   <small><i>{0}</i></small><br>", new object[] { convert.Author });
+                    this.WriteLine("   <small><i>{0}</i></small><br>", convert.Author);
                 }
                 if (!FN.IsNullOrEmpty(convert.Email))
                 {
-                    this.WriteLine("   <small><i>{0}</i></small><br>", new object[] { convert.Email });
+                    this.WriteLine("   <small><i>{0}</i></small><br>", convert.Email);
                 }
                 this.WriteLine("  </p>");
             }

@@ -37,33 +37,32 @@ namespace Visual_Text_Converter
         private void WriteFont(string name, OptionsFontStyle style, int size)
         {
             string[] styles = new string[] { "", ";SI", ";SB", ";SBI" };
-            this.WriteLine("P;E{0};M{1}{2}", new object[] { name, size * 20, styles[(int)style] });
+            this.WriteLine("P;E{0};M{1}{2}", name, size * 20, styles[(int)style]);
         }
 
         private void WriteLineItems(string[] items, int lineIndex, ConvertParameter convert, ColumnFormat[] columns)
         {
             if (lineIndex < this.Project.ConvertParameter.HeaderLines)
             {
-                this.WriteLine("F;S{0}2;R{1}", new object[] { (lineIndex == (this.Project.ConvertParameter.HeaderLines - 1)) ? "DBM" : "DM", lineIndex + 1 });
+                this.WriteLine("F;S{0}2;R{1}", (lineIndex == (this.Project.ConvertParameter.HeaderLines - 1)) ? "DBM" : "DM", lineIndex + 1);
             }
             string protection = convert.SheetProtection ? ";P" : "";
             for (int i = 0; i < items.Length; i++)
             {
-                object value;
-                value = this.GetCell(items[i], (i < columns.Length) ? columns[i] : null);
+                object value = this.GetCell(items[i], (i < columns.Length) ? columns[i] : null);
                 if (value != null)
                 {
                     if (value is DateTime)
                     {
-                        this.WriteLine("C;Y{0};X{1}{2};K\"{3}\"", new object[] { lineIndex + 1, i + 1, protection, value.ToString() });
+                        this.WriteLine("C;Y{0};X{1}{2};K\"{3}\"", lineIndex + 1, i + 1, protection, value.ToString());
                     }
                     else if (value is double)
                     {
-                        this.WriteLine("C;Y{0};X{1}{2};K{3}", new object[] { lineIndex + 1, i + 1, protection, this.ToString(value, true) });
+                        this.WriteLine("C;Y{0};X{1}{2};K{3}", lineIndex + 1, i + 1, protection, this.ToString(value, true));
                     }
                     else if (value is string)
                     {
-                        this.WriteLine("C;Y{0};X{1}{2};K\"{3}\"", new object[] { lineIndex + 1, i + 1, protection, this.ChangeText(value.ToString()) });
+                        this.WriteLine("C;Y{0};X{1}{2};K\"{3}\"", lineIndex + 1, i + 1, protection, this.ChangeText(value.ToString()));
                     }
                 }
             }
@@ -88,7 +87,7 @@ namespace Visual_Text_Converter
         private void DoSave(ConvertParameter convert)
         {
             ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
-            this.WriteLine("ID;P{0}", new object[] { System.Windows.Forms.Application.ProductName });
+            this.WriteLine("ID;P{0}", System.Windows.Forms.Application.ProductName);
             this.WriteLine("O;D;V0;K47;G100 0.001");
             if (convert.DefaultFont)
             {
