@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Text;
 
 namespace Visual_Text_Converter {
@@ -40,9 +39,6 @@ namespace Visual_Text_Converter {
         }
 
         private void DoSave(ConvertParameter convert) {
-            NumberFormatInfo provider = new NumberFormatInfo();
-            provider.CurrencyDecimalSeparator = ".";
-            provider.CurrencyGroupSeparator = ",";
             ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
 
             WriteLine("\\documentclass{article}");
