@@ -6,8 +6,8 @@ namespace Visual_Text_Converter
 {
     public class OptionsYAML : OptionsBase, IOptions, IOptionsConvert
     {
-        private EventItemChangedHandler be;
-        public event EventItemChangedHandler ItemChanged { add => be = (EventItemChangedHandler)Delegate.Combine(be, value); remove => be = (EventItemChangedHandler)Delegate.Remove(be, value); }
+        private EventItemChangedHandler itemChanged;
+        public event EventItemChangedHandler ItemChanged { add => itemChanged = (EventItemChangedHandler)Delegate.Combine(itemChanged, value); remove => itemChanged = (EventItemChangedHandler)Delegate.Remove(itemChanged, value); }
 
         public bool IsModified => txtTitel.Text.Trim() != UserSettings.YamlTitle
                         || txtAuthor.Text.Trim() != UserSettings.YamlAuthor
@@ -25,7 +25,7 @@ namespace Visual_Text_Converter
         private void Item_Changed(object sender, EventArgs e)
         {
             //raise event
-            be?.Invoke(this, new EventItemChangedArgs(IsModified));
+            itemChanged?.Invoke(this, new EventItemChangedArgs(IsModified));
         }
         //interface
         public void SetProject(Project project)
