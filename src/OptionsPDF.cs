@@ -204,11 +204,11 @@ namespace Visual_Text_Converter
                 UserSettings.PdfLandscape = (brgOrientation.SelectedIndex == 1);
             if (cmbPdfTypeFace.Text != UserSettings.PdfTypeFace)
                 UserSettings.PdfTypeFace = cmbPdfTypeFace.Text;
-            if ((int)cmbPdfFontStyle.SelectedIndex != (int)UserSettings.PdfFontStyle)
+            if (cmbPdfFontStyle.SelectedIndex != (int)UserSettings.PdfFontStyle)
                 UserSettings.PdfFontStyle = (OptionsFontStyle)cmbPdfFontStyle.SelectedIndex;
-            if ((int)cmbPdfFontSize.SelectedIndex != (int)UserSettings.PdfFontSize)
+            if (cmbPdfFontSize.SelectedIndex != (int)UserSettings.PdfFontSize)
                 UserSettings.PdfFontSize = (PdfFontSize)cmbPdfFontSize.SelectedIndex;
-            if ((int)cmbPdfPageSize.SelectedIndex != (int)UserSettings.PdfPageSize)
+            if (cmbPdfPageSize.SelectedIndex != (int)UserSettings.PdfPageSize)
                 UserSettings.PdfPageSize = (PdfPageSizes)cmbPdfPageSize.SelectedIndex;
             if (nudPdfPageWidth.Value != UserSettings.PdfPageWidth)
                 UserSettings.PdfPageWidth = (int)nudPdfPageWidth.Value;

@@ -67,8 +67,7 @@ namespace Visual_Text_Converter
 
         public Object GetConvertObject()
         {
-            var pmEntsprechung = new SQL.ConvertParameter((SQLDataType)cmbDatabaseType.SelectedIndex, txtTableName.Text.Trim(), ckbDropTable.Checked, ckbCreateTable.Checked);
-            return pmEntsprechung;
+            return new SQL.ConvertParameter((SQLDataType)cmbDatabaseType.SelectedIndex, txtTableName.Text.Trim(), ckbDropTable.Checked, ckbCreateTable.Checked);
         }
 
     }
