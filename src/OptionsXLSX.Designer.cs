@@ -131,7 +131,7 @@ namespace Visual_Text_Converter
             this.ckbXlsXSheetProtection.TabIndex = 0;
             this.ckbXlsXSheetProtection.Text = "&Blattschutz aktivieren";
             this.ckbXlsXSheetProtection.UseVisualStyleBackColor = false;
-            this.ckbXlsXSheetProtection.CheckedChanged += new System.EventHandler(this.ckbXlsSheetProtection_CheckedChanged);
+            this.ckbXlsXSheetProtection.CheckedChanged += new System.EventHandler(this.ckbXlsXSheetProtection_CheckedChanged);
             // 
             // grbXlsXHeaderFooter
             // 

@@ -70,7 +70,7 @@ namespace Visual_Text_Converter
         {
             this.panXlsXWildcards.Enabled = false;
         }
-        private void ckbXlsSheetProtection_CheckedChanged(object sender, EventArgs e)
+        private void ckbXlsXSheetProtection_CheckedChanged(object sender, EventArgs e)
         {
             this.lblXlsXSheetProtectionPassword.Enabled = this.txtXlsXSheetProtectionPassword.Enabled = ckbXlsXSheetProtection.Checked;
             Item_Changed(sender, e);
