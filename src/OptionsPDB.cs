@@ -104,7 +104,7 @@ namespace Visual_Text_Converter
         private BFileType bftPDB;
         private TextBox txtTableName;
         private Label lblTableName;
-        private Label lblOdsInfo;
+        private Label lblPdbInfo;
         private HelpProvider hlpPdb;
         private GroupBox grbCodePage;
         private RadioButton radOEM;
@@ -123,7 +123,7 @@ namespace Visual_Text_Converter
             this.bftPDB = new BFileType(this.components);
             this.txtTableName = new TextBox();
             this.lblTableName = new Label();
-            this.lblOdsInfo = new Label();
+            this.lblPdbInfo = new Label();
             this.hlpPdb = new HelpProvider();
             this.txtCreator = new TextBox();
             this.grbCodePage = new GroupBox();
@@ -162,14 +162,14 @@ namespace Visual_Text_Converter
             this.lblTableName.TabIndex = 7;
             this.lblTableName.Text = "&Tabellenname:";
             //
-            // lblOdsInfo
+            // lblPdbInfo
             //
-            this.lblOdsInfo.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.lblOdsInfo.Location = new Point(15, 92);
-            this.lblOdsInfo.Name = "lblOdsInfo";
-            this.lblOdsInfo.Size = new Size(627, 0);
-            this.lblOdsInfo.TabIndex = 9;
-            this.lblOdsInfo.Text = "PDB ist ein Containerformat für eine Dokumentdatenbank für Palm OS, Garnet OS and Access Linux Platform.";
+            this.lblPdbInfo.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.lblPdbInfo.Location = new Point(15, 92);
+            this.lblPdbInfo.Name = "lblPdbInfo";
+            this.lblPdbInfo.Size = new Size(627, 0);
+            this.lblPdbInfo.TabIndex = 9;
+            this.lblPdbInfo.Text = "PDB ist ein Containerformat für eine Dokumentdatenbank für Palm OS, Garnet OS and Access Linux Platform.";
             //
             // txtCreator
             //
@@ -250,7 +250,7 @@ namespace Visual_Text_Converter
             this.Controls.Add(this.txtCreator);
             this.Controls.Add(this.lblCreator);
             this.Controls.Add(this.grbCodePage);
-            this.Controls.Add(this.lblOdsInfo);
+            this.Controls.Add(this.lblPdbInfo);
             this.Controls.Add(this.txtTableName);
             this.Controls.Add(this.lblTableName);
             this.Name = "OptionsPDB";

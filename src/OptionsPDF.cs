@@ -305,7 +305,7 @@ namespace Visual_Text_Converter
             this.tsbDate = new System.Windows.Forms.ToolStripButton();
             this.tsbTime = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.tsbXMLSPathFile = new System.Windows.Forms.ToolStripButton();
+            this.tsbPathFile = new System.Windows.Forms.ToolStripButton();
             this.grbHeadFootLine = new System.Windows.Forms.GroupBox();
             this.usrHeader = new Visual_Text_Converter.OptionsHeader();
             this.tlpPdfInfo = new System.Windows.Forms.TableLayoutPanel();
@@ -779,7 +779,7 @@ namespace Visual_Text_Converter
             this.tsbDate,
             this.tsbTime,
             this.toolStripSeparator2,
-            this.tsbXMLSPathFile});
+            this.tsbPathFile});
             this.tsbTools.Location = new System.Drawing.Point(0, 0);
             this.tsbTools.Name = "tsbTools";
             this.tsbTools.Size = new System.Drawing.Size(522, 25);
@@ -832,14 +832,14 @@ namespace Visual_Text_Converter
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
             // 
-            // tsbXMLSPathFile
+            // tsbPathFile
             // 
-            this.tsbXMLSPathFile.Image = ((System.Drawing.Image)(resources.GetObject("tsbXMLSPathFile.Image")));
-            this.tsbXMLSPathFile.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tsbXMLSPathFile.Name = "tsbXMLSPathFile";
-            this.tsbXMLSPathFile.Size = new System.Drawing.Size(140, 22);
-            this.tsbXMLSPathFile.Tag = "&PFAD\\&DATEI";
-            this.tsbXMLSPathFile.Text = "Pfad- und Dateiname";
+            this.tsbPathFile.Image = ((System.Drawing.Image)(resources.GetObject("tsbPathFile.Image")));
+            this.tsbPathFile.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbPathFile.Name = "tsbPathFile";
+            this.tsbPathFile.Size = new System.Drawing.Size(140, 22);
+            this.tsbPathFile.Tag = "&PFAD\\&DATEI";
+            this.tsbPathFile.Text = "Pfad- und Dateiname";
             // 
             // grbHeadFootLine
             // 
@@ -1033,7 +1033,7 @@ namespace Visual_Text_Converter
         private System.Windows.Forms.ToolStripButton tsbDate;
         private System.Windows.Forms.ToolStripButton tsbTime;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripButton tsbXMLSPathFile;
+        private System.Windows.Forms.ToolStripButton tsbPathFile;
         private System.Windows.Forms.GroupBox grbHeadFootLine;
         private OptionsHeader usrHeader;
         private System.Windows.Forms.TableLayoutPanel tlpPdfInfo;
