@@ -31,7 +31,7 @@ namespace Visual_Text_Converter
             this.lblInfo = new System.Windows.Forms.Label();
             this.hlpBSON = new System.Windows.Forms.HelpProvider();
             this.txtTitel = new System.Windows.Forms.TextBox();
-            this.ckbUseName = new System.Windows.Forms.CheckBox();
+            this.ckbUseDate = new System.Windows.Forms.CheckBox();
             this.lblTitel = new System.Windows.Forms.Label();
             this.usrHeader = new OptionsHeader();
             this.bftBSON = new BFileType(this.components);
@@ -82,19 +82,19 @@ namespace Visual_Text_Converter
             this.txtTitel.TabIndex = 2;
             this.txtTitel.TextChanged += new System.EventHandler(this.Item_Changed);
             // 
-            // ckbUseName
+            // ckbUseDate
             // 
-            this.ckbUseName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.ckbUseName.AutoSize = true;
-            this.hlpBSON.SetHelpString(this.ckbUseName, "Wählen Sie diesen Schalter um das aktuelle Datum in die Kopfzeile einzutragen.");
-            this.ckbUseName.Location = new System.Drawing.Point(32, 177);
-            this.ckbUseName.Name = "ckbUseName";
-            this.hlpBSON.SetShowHelp(this.ckbUseName, true);
-            this.ckbUseName.Size = new System.Drawing.Size(158, 17);
-            this.ckbUseName.TabIndex = 5;
-            this.ckbUseName.Text = "Füge &Datum in Kopfzeile ein";
-            this.ckbUseName.UseVisualStyleBackColor = true;
-            this.ckbUseName.CheckedChanged += new System.EventHandler(this.Item_Changed);
+            this.ckbUseDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.ckbUseDate.AutoSize = true;
+            this.hlpBSON.SetHelpString(this.ckbUseDate, "Wählen Sie diesen Schalter um das aktuelle Datum in die Kopfzeile einzutragen.");
+            this.ckbUseDate.Location = new System.Drawing.Point(32, 177);
+            this.ckbUseDate.Name = "ckbUseDate";
+            this.hlpBSON.SetShowHelp(this.ckbUseDate, true);
+            this.ckbUseDate.Size = new System.Drawing.Size(158, 17);
+            this.ckbUseDate.TabIndex = 5;
+            this.ckbUseDate.Text = "Füge &Datum in Kopfzeile ein";
+            this.ckbUseDate.UseVisualStyleBackColor = true;
+            this.ckbUseDate.CheckedChanged += new System.EventHandler(this.Item_Changed);
             // 
             // lblTitel
             // 
@@ -130,7 +130,7 @@ namespace Visual_Text_Converter
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.usrHeader);
-            this.Controls.Add(this.ckbUseName);
+            this.Controls.Add(this.ckbUseDate);
             this.Controls.Add(this.txtTitel);
             this.Controls.Add(this.lblTitel);
             this.Controls.Add(this.lblInfo);
@@ -153,7 +153,7 @@ namespace Visual_Text_Converter
         private System.Windows.Forms.HelpProvider hlpBSON;
         private System.Windows.Forms.TextBox txtTitel;
         private System.Windows.Forms.Label lblTitel;
-        private System.Windows.Forms.CheckBox ckbUseName;
+        private System.Windows.Forms.CheckBox ckbUseDate;
         private OptionsHeader usrHeader;
     }
 }

@@ -23,7 +23,7 @@ namespace Visual_Text_Converter
         {
             get
             {
-                return (txtTitel.Text.Trim() != UserSettings.BsonTitle || txtAuthor.Text.Trim() != UserSettings.BsonAuthor || ckbUseName.Checked != UserSettings.BsonUseDate);
+                return (txtTitel.Text.Trim() != UserSettings.BsonTitle || txtAuthor.Text.Trim() != UserSettings.BsonAuthor || ckbUseDate.Checked != UserSettings.BsonUseDate);
             }
         } 
 
@@ -38,7 +38,7 @@ namespace Visual_Text_Converter
             // List of parameters with values taken from the properties 
             txtTitel.Text = UserSettings.BsonTitle;
             txtAuthor.Text = UserSettings.BsonAuthor;
-            ckbUseName.Checked = UserSettings.BsonUseDate;
+            ckbUseDate.Checked = UserSettings.BsonUseDate;
         }
 
         #endregion
@@ -76,8 +76,8 @@ namespace Visual_Text_Converter
                 UserSettings.BsonTitle = txtTitel.Text.Trim();
             if (txtAuthor.Text.Trim() != UserSettings.BsonAuthor)
                 UserSettings.BsonAuthor = txtAuthor.Text.Trim();
-            if (ckbUseName.Checked != UserSettings.BsonUseDate)
-                UserSettings.BsonUseDate = ckbUseName.Checked;
+            if (ckbUseDate.Checked != UserSettings.BsonUseDate)
+                UserSettings.BsonUseDate = ckbUseDate.Checked;
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace Visual_Text_Converter
         /// <returns>the configuration parameter object</returns>
         public object GetConvertObject()
         {
-            return new BSON.ConvertParameter(txtTitel.Text.Trim(), txtAuthor.Text.Trim(), ckbUseName.Checked);
+            return new BSON.ConvertParameter(txtTitel.Text.Trim(), txtAuthor.Text.Trim(), ckbUseDate.Checked);
         } 
 
         #endregion

@@ -38,7 +38,7 @@ namespace Visual_Text_Converter
             this.lblInfo = new System.Windows.Forms.Label();
             this.hlpJSON = new System.Windows.Forms.HelpProvider();
             this.txtTitel = new System.Windows.Forms.TextBox();
-            this.ckbUseName = new System.Windows.Forms.CheckBox();
+            this.ckbUseDate = new System.Windows.Forms.CheckBox();
             this.lblTitel = new System.Windows.Forms.Label();
             this.usrHeader = new Visual_Text_Converter.OptionsHeader();
             this.SuspendLayout();
@@ -96,19 +96,19 @@ namespace Visual_Text_Converter
             this.txtTitel.TabIndex = 2;
             this.txtTitel.TextChanged += new System.EventHandler(this.Item_Changed);
             // 
-            // ckbUseName
+            // ckbUseDate
             // 
-            this.ckbUseName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.ckbUseName.AutoSize = true;
-            this.hlpJSON.SetHelpString((System.Windows.Forms.Control)(this.ckbUseName), "Wählen Sie diesen Schalter um das aktuelle Datum in die Kopfzeile einzutragen.");
-            this.ckbUseName.Location = new System.Drawing.Point(32, 188);
-            this.ckbUseName.Name = "ckbUseName";
-            this.hlpJSON.SetShowHelp((System.Windows.Forms.Control)(this.ckbUseName), true);
-            this.ckbUseName.Size = new System.Drawing.Size(158, 17);
-            this.ckbUseName.TabIndex = 5;
-            this.ckbUseName.Text = "&Datum in Kopfzeile einfügen";
-            this.ckbUseName.UseVisualStyleBackColor = true;
-            this.ckbUseName.CheckedChanged += new System.EventHandler(this.Item_Changed);
+            this.ckbUseDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.ckbUseDate.AutoSize = true;
+            this.hlpJSON.SetHelpString((System.Windows.Forms.Control)(this.ckbUseDate), "Wählen Sie diesen Schalter um das aktuelle Datum in die Kopfzeile einzutragen.");
+            this.ckbUseDate.Location = new System.Drawing.Point(32, 188);
+            this.ckbUseDate.Name = "ckbUseDate";
+            this.hlpJSON.SetShowHelp((System.Windows.Forms.Control)(this.ckbUseDate), true);
+            this.ckbUseDate.Size = new System.Drawing.Size(158, 17);
+            this.ckbUseDate.TabIndex = 5;
+            this.ckbUseDate.Text = "&Datum in Kopfzeile einfügen";
+            this.ckbUseDate.UseVisualStyleBackColor = true;
+            this.ckbUseDate.CheckedChanged += new System.EventHandler(this.Item_Changed);
             // 
             // lblTitel
             // 
@@ -136,7 +136,7 @@ namespace Visual_Text_Converter
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.usrHeader);
-            this.Controls.Add(this.ckbUseName);
+            this.Controls.Add(this.ckbUseDate);
             this.Controls.Add(this.txtTitel);
             this.Controls.Add(this.lblTitel);
             this.Controls.Add(this.lblInfo);
@@ -158,7 +158,7 @@ namespace Visual_Text_Converter
         private System.Windows.Forms.HelpProvider hlpJSON;
         private System.Windows.Forms.TextBox txtTitel;
         private System.Windows.Forms.Label lblTitel;
-        private System.Windows.Forms.CheckBox ckbUseName;
+        private System.Windows.Forms.CheckBox ckbUseDate;
         private OptionsHeader usrHeader;
 	}
 }

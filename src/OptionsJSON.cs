@@ -26,7 +26,7 @@ namespace Visual_Text_Converter
 			{
 				return (txtTitel.Text.Trim()     != UserSettings.JsonTitle  ||
                         txtAuthor.Text.Trim()    != UserSettings.JsonAuthor ||
-                        ckbUseName.Checked       != UserSettings.JsonUseDate);
+                        ckbUseDate.Checked       != UserSettings.JsonUseDate);
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Visual_Text_Converter
 			
 			txtTitel.Text     = UserSettings.JsonTitle;
 			txtAuthor.Text    = UserSettings.JsonAuthor;
-            ckbUseName.Checked = UserSettings.JsonUseDate;		
+            ckbUseDate.Checked = UserSettings.JsonUseDate;		
 
 		}
 		
@@ -81,9 +81,9 @@ namespace Visual_Text_Converter
 				UserSettings.JsonAuthor = txtAuthor.Text.Trim();
 			}
 			
-			if (ckbUseName.Checked != UserSettings.JsonUseDate)
+			if (ckbUseDate.Checked != UserSettings.JsonUseDate)
 			{
-				UserSettings.JsonUseDate = ckbUseName.Checked;
+				UserSettings.JsonUseDate = ckbUseDate.Checked;
 			}						
 		} // UpdateParam
 		
@@ -91,7 +91,7 @@ namespace Visual_Text_Converter
 		#region " zentrale Methoden (für OutputConvert-Schnittstelle) "
 		public object GetConvertObject()
 		{
-			return new JSON.ConvertParameter(txtTitel.Text.Trim(), txtAuthor.Text.Trim(), ckbUseName.Checked);
+			return new JSON.ConvertParameter(txtTitel.Text.Trim(), txtAuthor.Text.Trim(), ckbUseDate.Checked);
 		}  // GetConvertObject
 		
 		#endregion

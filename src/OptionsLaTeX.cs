@@ -35,7 +35,7 @@ namespace Visual_Text_Converter {
 			 
                          (txtAuthor.Text.Trim() != UserSettings.LatexAuthor) ||
 
-                         (ckbUseName.Checked != UserSettings.LatexUseDate));
+                         (ckbUseDate.Checked != UserSettings.LatexUseDate));
             }
         }
 
@@ -48,7 +48,7 @@ namespace Visual_Text_Converter {
             ckbMakeTitle.Checked = UserSettings.LatexMakeTitle;
             txtTitel.Text = UserSettings.LatexTitle;
             txtAuthor.Text = UserSettings.LatexAuthor;
-            ckbUseName.Checked = UserSettings.LatexUseDate;
+            ckbUseDate.Checked = UserSettings.LatexUseDate;
         }
 
 
@@ -85,7 +85,7 @@ namespace Visual_Text_Converter {
             if (ckbMakeTitle.Checked != UserSettings.LatexMakeTitle) { UserSettings.LatexMakeTitle = ckbMakeTitle.Checked; }
             if (txtTitel.Text.Trim() != UserSettings.LatexTitle) { UserSettings.LatexTitle = txtTitel.Text.Trim(); }
             if (txtAuthor.Text.Trim() != UserSettings.LatexAuthor) { UserSettings.LatexAuthor = txtAuthor.Text.Trim(); }
-            if (ckbUseName.Checked != UserSettings.LatexUseDate) { UserSettings.LatexUseDate = ckbUseName.Checked; }
+            if (ckbUseDate.Checked != UserSettings.LatexUseDate) { UserSettings.LatexUseDate = ckbUseDate.Checked; }
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Visual_Text_Converter {
         public object GetConvertObject()
         //-----------
         {
-            return new LaTeX.ConvertParameter(ckbMakeTitle.Checked, txtTitel.Text.Trim(), txtAuthor.Text.Trim(), ckbUseName.Checked);
+            return new LaTeX.ConvertParameter(ckbMakeTitle.Checked, txtTitel.Text.Trim(), txtAuthor.Text.Trim(), ckbUseDate.Checked);
         }
 
 
@@ -119,7 +119,7 @@ namespace Visual_Text_Converter {
         private HelpProvider hlpLaTeX;
         private TextBox txtTitel;
         private Label lblTitel;
-        private CheckBox ckbUseName;
+        private CheckBox ckbUseDate;
         private CheckBox ckbMakeTitle;
         private OptionsHeader usrHeader;
 
@@ -135,7 +135,7 @@ namespace Visual_Text_Converter {
             this.lblInfo = new Label();
             this.hlpLaTeX = new HelpProvider();
             this.txtTitel = new TextBox();
-            this.ckbUseName = new CheckBox();
+            this.ckbUseDate = new CheckBox();
             this.ckbMakeTitle = new CheckBox();
             this.lblTitel = new Label();
             this.bftLaTeX = new BFileType(this.components);
@@ -183,19 +183,19 @@ namespace Visual_Text_Converter {
             this.txtTitel.TabIndex = 2;
             this.txtTitel.TextChanged += new EventHandler(this.Item_Changed);
             //
-            // ckbUseName
+            // ckbUseDate
             //
-            this.ckbUseName.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.ckbUseName.AutoSize = true;
-            this.hlpLaTeX.SetHelpString(this.ckbUseName, "Wählen Sie diesen Schalter um das aktuelle Datum in die Kopfzeile einzutragen.");
-            this.ckbUseName.Location = new Point(32, 203);
-            this.ckbUseName.Name = "ckbUseName";
-            this.hlpLaTeX.SetShowHelp(this.ckbUseName, true);
-            this.ckbUseName.Size = new Size(158, 17);
-            this.ckbUseName.TabIndex = 5;
-            this.ckbUseName.Text = "Füge &Datum in Kopfzeile ein";
-            this.ckbUseName.UseVisualStyleBackColor = true;
-            this.ckbUseName.CheckedChanged += new EventHandler(this.Item_Changed);
+            this.ckbUseDate.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.ckbUseDate.AutoSize = true;
+            this.hlpLaTeX.SetHelpString(this.ckbUseDate, "Wählen Sie diesen Schalter um das aktuelle Datum in die Kopfzeile einzutragen.");
+            this.ckbUseDate.Location = new Point(32, 203);
+            this.ckbUseDate.Name = "ckbUseDate";
+            this.hlpLaTeX.SetShowHelp(this.ckbUseDate, true);
+            this.ckbUseDate.Size = new Size(158, 17);
+            this.ckbUseDate.TabIndex = 5;
+            this.ckbUseDate.Text = "Füge &Datum in Kopfzeile ein";
+            this.ckbUseDate.UseVisualStyleBackColor = true;
+            this.ckbUseDate.CheckedChanged += new EventHandler(this.Item_Changed);
             //
             // ckbMakeTitle
             //
@@ -245,7 +245,7 @@ namespace Visual_Text_Converter {
             this.AutoScaleMode = AutoScaleMode.Font;
             this.Controls.Add(this.usrHeader);
             this.Controls.Add(this.ckbMakeTitle);
-            this.Controls.Add(this.ckbUseName);
+            this.Controls.Add(this.ckbUseDate);
             this.Controls.Add(this.txtTitel);
             this.Controls.Add(this.lblTitel);
             this.Controls.Add(this.lblInfo);

@@ -11,7 +11,7 @@ namespace Visual_Text_Converter
 
         public bool IsModified => txtTitel.Text.Trim() != UserSettings.YamlTitle
                         || txtAuthor.Text.Trim() != UserSettings.YamlAuthor
-                        || ckbUseName.Checked != UserSettings.YamlUseDate;
+                        || ckbUseDate.Checked != UserSettings.YamlUseDate;
 
         public OptionsYAML()
         {
@@ -19,7 +19,7 @@ namespace Visual_Text_Converter
             //display
             txtTitel.Text = UserSettings.YamlTitle;
             txtAuthor.Text = UserSettings.YamlAuthor;
-            ckbUseName.Checked = UserSettings.YamlUseDate;
+            ckbUseDate.Checked = UserSettings.YamlUseDate;
         }
         //event manager
         private void Item_Changed(object sender, EventArgs e)
@@ -37,9 +37,9 @@ namespace Visual_Text_Converter
         {
             if (txtTitel.Text.Trim() != UserSettings.YamlTitle) UserSettings.YamlTitle = txtTitel.Text.Trim();
             if (txtAuthor.Text.Trim() != UserSettings.YamlAuthor) UserSettings.YamlAuthor = txtAuthor.Text.Trim();
-            if (ckbUseName.Checked != UserSettings.YamlUseDate) UserSettings.YamlUseDate = ckbUseName.Checked;
+            if (ckbUseDate.Checked != UserSettings.YamlUseDate) UserSettings.YamlUseDate = ckbUseDate.Checked;
         }
-        public object GetConvertObject() => new YAML.ConvertParameter(txtTitel.Text.Trim(), txtAuthor.Text.Trim(), ckbUseName.Checked);
+        public object GetConvertObject() => new YAML.ConvertParameter(txtTitel.Text.Trim(), txtAuthor.Text.Trim(), ckbUseDate.Checked);
 
         #region ----- Designer
         private System.ComponentModel.IContainer components;
@@ -50,7 +50,7 @@ namespace Visual_Text_Converter
         private System.Windows.Forms.HelpProvider hlpYAML;
         private System.Windows.Forms.TextBox txtTitel;
         private System.Windows.Forms.Label lblTitel;
-        private System.Windows.Forms.CheckBox ckbUseName;
+        private System.Windows.Forms.CheckBox ckbUseDate;
         private Visual_Text_Converter.OptionsHeader usrHeader;
 
         protected override void Dispose(bool disposing)
@@ -67,7 +67,7 @@ namespace Visual_Text_Converter
             this.lblAuthor = new System.Windows.Forms.Label();
             this.lblInfo = new System.Windows.Forms.Label();
             this.hlpYAML = new System.Windows.Forms.HelpProvider();
-            this.ckbUseName = new System.Windows.Forms.CheckBox();
+            this.ckbUseDate = new System.Windows.Forms.CheckBox();
             this.txtTitel = new System.Windows.Forms.TextBox();
             this.lblTitel = new System.Windows.Forms.Label();
             this.usrHeader = new Visual_Text_Converter.OptionsHeader();
@@ -112,19 +112,19 @@ namespace Visual_Text_Converter
             this.lblInfo.TabIndex = 0;
             this.lblInfo.Text = resources.GetString("lblInfo.Text");
             // 
-            // ckbUseName
+            // ckbUseDate
             // 
-            this.ckbUseName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.ckbUseName.AutoSize = true;
-            this.hlpYAML.SetHelpString(this.ckbUseName, "Fügt das aktuelle Datum in die Kopfzeile ein.");
-            this.ckbUseName.Location = new System.Drawing.Point(32, 190);
-            this.ckbUseName.Name = "ckbUseName";
-            this.hlpYAML.SetShowHelp(this.ckbUseName, true);
-            this.ckbUseName.Size = new System.Drawing.Size(158, 17);
-            this.ckbUseName.TabIndex = 5;
-            this.ckbUseName.Text = "Füge &Datum in Kopfzeile ein";
-            this.ckbUseName.UseVisualStyleBackColor = true;
-            this.ckbUseName.CheckedChanged += new System.EventHandler(this.Item_Changed);
+            this.ckbUseDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.ckbUseDate.AutoSize = true;
+            this.hlpYAML.SetHelpString(this.ckbUseDate, "Fügt das aktuelle Datum in die Kopfzeile ein.");
+            this.ckbUseDate.Location = new System.Drawing.Point(32, 190);
+            this.ckbUseDate.Name = "ckbUseDate";
+            this.hlpYAML.SetShowHelp(this.ckbUseDate, true);
+            this.ckbUseDate.Size = new System.Drawing.Size(158, 17);
+            this.ckbUseDate.TabIndex = 5;
+            this.ckbUseDate.Text = "Füge &Datum in Kopfzeile ein";
+            this.ckbUseDate.UseVisualStyleBackColor = true;
+            this.ckbUseDate.CheckedChanged += new System.EventHandler(this.Item_Changed);
             // 
             // txtTitel
             // 
@@ -162,7 +162,7 @@ namespace Visual_Text_Converter
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.usrHeader);
-            this.Controls.Add(this.ckbUseName);
+            this.Controls.Add(this.ckbUseDate);
             this.Controls.Add(this.txtTitel);
             this.Controls.Add(this.lblTitel);
             this.Controls.Add(this.lblInfo);

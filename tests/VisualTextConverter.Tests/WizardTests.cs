@@ -145,7 +145,7 @@ namespace VisualTextConverter.Tests
             {
                 Find<TextBox>(page, "txtTitel").Text = "Kunden";
                 Find<TextBox>(page, "txtAuthor").Text = "Jane";
-                Find<CheckBox>(page, "ckbUseName").Checked = false;
+                Find<CheckBox>(page, "ckbUseDate").Checked = false;
             });
             Assert.Equal(new object[] { "Kunden", "Jane", false }, new object[] { cp.Title, cp.Author, cp.UseDate });
         }
