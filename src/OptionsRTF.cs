@@ -13,7 +13,7 @@ namespace Visual_Text_Converter
         private System.Windows.Forms.Panel panRtfWildcards;
         private System.Windows.Forms.ToolStrip tlsRtfWildcards;
         private System.Windows.Forms.ToolStripButton tsbRtfAddDate;
-        private System.Windows.Forms.ToolStripButton toolStripButton4;
+        private System.Windows.Forms.ToolStripButton tsbRtfAddTime;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.ToolStripButton tsbRtfAddPathFile;
         private System.Windows.Forms.Label lblRtfInfo;
@@ -136,7 +136,7 @@ namespace Visual_Text_Converter
             this.panRtfWildcards = new System.Windows.Forms.Panel();
             this.tlsRtfWildcards = new System.Windows.Forms.ToolStrip();
             this.tsbRtfAddDate = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.tsbRtfAddTime = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
             this.tsbRtfAddPathFile = new System.Windows.Forms.ToolStripButton();
             this.lblRtfInfo = new System.Windows.Forms.Label();
@@ -177,7 +177,7 @@ namespace Visual_Text_Converter
             this.tlsRtfWildcards.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tlsRtfWildcards.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbRtfAddDate,
-            this.toolStripButton4,
+            this.tsbRtfAddTime,
             this.toolStripSeparator8,
             this.tsbRtfAddPathFile});
             this.tlsRtfWildcards.Location = new System.Drawing.Point(0, 0);
@@ -195,14 +195,14 @@ namespace Visual_Text_Converter
             this.tsbRtfAddDate.Tag = "&DATUM";
             this.tsbRtfAddDate.Text = "Datum";
             // 
-            // toolStripButton4
+            // tsbRtfAddTime
             // 
-            this.toolStripButton4.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButton4.Image")));
-            this.toolStripButton4.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton4.Name = "toolStripButton4";
-            this.toolStripButton4.Size = new System.Drawing.Size(47, 22);
-            this.toolStripButton4.Tag = "&ZEIT";
-            this.toolStripButton4.Text = "Zeit";
+            this.tsbRtfAddTime.Image = ((System.Drawing.Image)(resources.GetObject("tsbRtfAddTime.Image")));
+            this.tsbRtfAddTime.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbRtfAddTime.Name = "tsbRtfAddTime";
+            this.tsbRtfAddTime.Size = new System.Drawing.Size(47, 22);
+            this.tsbRtfAddTime.Tag = "&ZEIT";
+            this.tsbRtfAddTime.Text = "Zeit";
             // 
             // toolStripSeparator8
             // 
