@@ -6,8 +6,7 @@ namespace Visual_Text_Converter
 {
     public class OptionsYAML : OptionsBase, IOptions, IOptionsConvert
     {
-        private EventItemChangedHandler itemChanged;
-        public event EventItemChangedHandler ItemChanged { add => itemChanged = (EventItemChangedHandler)Delegate.Combine(itemChanged, value); remove => itemChanged = (EventItemChangedHandler)Delegate.Remove(itemChanged, value); }
+        public event EventItemChangedHandler ItemChanged;
 
         public bool IsModified => txtTitel.Text.Trim() != UserSettings.YamlTitle
                         || txtAuthor.Text.Trim() != UserSettings.YamlAuthor
@@ -25,7 +24,7 @@ namespace Visual_Text_Converter
         private void Item_Changed(object sender, EventArgs e)
         {
             //raise event
-            itemChanged?.Invoke(this, new EventItemChangedArgs(IsModified));
+            ItemChanged?.Invoke(this, new EventItemChangedArgs(IsModified));
         }
         //interface
         public void SetProject(Project project)
