@@ -46,18 +46,18 @@ namespace Visual_Text_Converter
             this.usrHeader = new Visual_Text_Converter.OptionsHeader();
             this.bftASC = new BFileType(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.nudAdditionalColumnSpacing)).BeginInit();
-            ((System.Windows.Forms.Control)(this.brgEncoding)).SuspendLayout();
+            this.brgEncoding.SuspendLayout();
             this.SuspendLayout();
             // 
             // radEncodingAsc
             // 
             this.radEncodingAsc.AutoSize = true;
             this.radEncodingAsc.Checked = true;
-            this.hlpAsc.SetHelpString((System.Windows.Forms.Control)(this.radEncodingAsc), "Wählen Sie diesen Schalter um die Ausgabedatei mit ASCII Zeichenkodierung zu erze" +
+            this.hlpAsc.SetHelpString(this.radEncodingAsc, "Wählen Sie diesen Schalter um die Ausgabedatei mit ASCII Zeichenkodierung zu erze" +
         "ugen.");
             this.radEncodingAsc.Location = new System.Drawing.Point(6, 18);
             this.radEncodingAsc.Name = "radEncodingAsc";
-            this.hlpAsc.SetShowHelp((System.Windows.Forms.Control)(this.radEncodingAsc), true);
+            this.hlpAsc.SetShowHelp(this.radEncodingAsc, true);
             this.radEncodingAsc.Size = new System.Drawing.Size(52, 17);
             this.radEncodingAsc.TabIndex = 0;
             this.radEncodingAsc.TabStop = true;
@@ -67,11 +67,11 @@ namespace Visual_Text_Converter
             // radEncodingAnsi
             // 
             this.radEncodingAnsi.AutoSize = true;
-            this.hlpAsc.SetHelpString((System.Windows.Forms.Control)(this.radEncodingAnsi), "Wählen Sie diesen Schalter um die Ausgabedatei mit ANSI Zeichenkodierung zu erzeu" +
+            this.hlpAsc.SetHelpString(this.radEncodingAnsi, "Wählen Sie diesen Schalter um die Ausgabedatei mit ANSI Zeichenkodierung zu erzeu" +
         "gen.");
             this.radEncodingAnsi.Location = new System.Drawing.Point(6, 44);
             this.radEncodingAnsi.Name = "radEncodingAnsi";
-            this.hlpAsc.SetShowHelp((System.Windows.Forms.Control)(this.radEncodingAnsi), true);
+            this.hlpAsc.SetShowHelp(this.radEncodingAnsi, true);
             this.radEncodingAnsi.Size = new System.Drawing.Size(50, 17);
             this.radEncodingAnsi.TabIndex = 1;
             this.radEncodingAnsi.Text = "AN&SI";
@@ -80,11 +80,11 @@ namespace Visual_Text_Converter
             // radEncodingUtf8
             // 
             this.radEncodingUtf8.AutoSize = true;
-            this.hlpAsc.SetHelpString((System.Windows.Forms.Control)(this.radEncodingUtf8), "Wählen Sie diesen Schalter um die Ausgabedatei mit UTF8 Zeichenkodierung zu erzeu" +
+            this.hlpAsc.SetHelpString(this.radEncodingUtf8, "Wählen Sie diesen Schalter um die Ausgabedatei mit UTF8 Zeichenkodierung zu erzeu" +
         "gen.");
             this.radEncodingUtf8.Location = new System.Drawing.Point(6, 70);
             this.radEncodingUtf8.Name = "radEncodingUtf8";
-            this.hlpAsc.SetShowHelp((System.Windows.Forms.Control)(this.radEncodingUtf8), true);
+            this.hlpAsc.SetShowHelp(this.radEncodingUtf8, true);
             this.radEncodingUtf8.Size = new System.Drawing.Size(52, 17);
             this.radEncodingUtf8.TabIndex = 2;
             this.radEncodingUtf8.Text = "&UTF8";
@@ -92,10 +92,10 @@ namespace Visual_Text_Converter
             // 
             // nudAdditionalColumnSpacing
             // 
-            this.hlpAsc.SetHelpString((System.Windows.Forms.Control)(this.nudAdditionalColumnSpacing), "Wählen Sie in diesem Feld die zusätzlichen Leerzeichen für den Spaltenabstand.");
+            this.hlpAsc.SetHelpString(this.nudAdditionalColumnSpacing, "Wählen Sie in diesem Feld die zusätzlichen Leerzeichen für den Spaltenabstand.");
             this.nudAdditionalColumnSpacing.Location = new System.Drawing.Point(365, 191);
             this.nudAdditionalColumnSpacing.Name = "nudAdditionalColumnSpacing";
-            this.hlpAsc.SetShowHelp((System.Windows.Forms.Control)(this.nudAdditionalColumnSpacing), true);
+            this.hlpAsc.SetShowHelp(this.nudAdditionalColumnSpacing, true);
             this.nudAdditionalColumnSpacing.Size = new System.Drawing.Size(56, 20);
             this.nudAdditionalColumnSpacing.TabIndex = 5;
             this.nudAdditionalColumnSpacing.Value = new decimal(new int[] {
@@ -110,10 +110,10 @@ namespace Visual_Text_Converter
             this.ckbUseHeaderSeparateLine.AutoSize = true;
             this.ckbUseHeaderSeparateLine.Checked = true;
             this.ckbUseHeaderSeparateLine.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.hlpAsc.SetHelpString((System.Windows.Forms.Control)(this.ckbUseHeaderSeparateLine), "Wählen Sie diesen Schalter um eine Trennlinie nach den Kopfzeilen zu erzeugen.");
+            this.hlpAsc.SetHelpString(this.ckbUseHeaderSeparateLine, "Wählen Sie diesen Schalter um eine Trennlinie nach den Kopfzeilen zu erzeugen.");
             this.ckbUseHeaderSeparateLine.Location = new System.Drawing.Point(32, 209);
             this.ckbUseHeaderSeparateLine.Name = "ckbUseHeaderSeparateLine";
-            this.hlpAsc.SetShowHelp((System.Windows.Forms.Control)(this.ckbUseHeaderSeparateLine), true);
+            this.hlpAsc.SetShowHelp(this.ckbUseHeaderSeparateLine, true);
             this.ckbUseHeaderSeparateLine.Size = new System.Drawing.Size(237, 17);
             this.ckbUseHeaderSeparateLine.TabIndex = 6;
             this.ckbUseHeaderSeparateLine.Text = "Erzeuge eine &Trennlinie nach den Kopfzeilen";
@@ -123,7 +123,7 @@ namespace Visual_Text_Converter
             // cmbHeaderSeparateCharacter
             // 
             this.cmbHeaderSeparateCharacter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.hlpAsc.SetHelpString((System.Windows.Forms.Control)(this.cmbHeaderSeparateCharacter), "Wählen Sie aus der Liste ein Zeichen für die Trennlinie aus.");
+            this.hlpAsc.SetHelpString(this.cmbHeaderSeparateCharacter, "Wählen Sie aus der Liste ein Zeichen für die Trennlinie aus.");
             this.cmbHeaderSeparateCharacter.Items.AddRange(new object[] {
             "",
             "!",
@@ -158,7 +158,7 @@ namespace Visual_Text_Converter
             this.cmbHeaderSeparateCharacter.Location = new System.Drawing.Point(365, 226);
             this.cmbHeaderSeparateCharacter.Name = "cmbHeaderSeparateCharacter";
             this.cmbHeaderSeparateCharacter.SelectedIndex = 11;
-            this.hlpAsc.SetShowHelp((System.Windows.Forms.Control)(this.cmbHeaderSeparateCharacter), true);
+            this.hlpAsc.SetShowHelp(this.cmbHeaderSeparateCharacter, true);
             this.cmbHeaderSeparateCharacter.Size = new System.Drawing.Size(56, 21);
             this.cmbHeaderSeparateCharacter.TabIndex = 8;
             this.cmbHeaderSeparateCharacter.SelectedIndexChanged += new System.EventHandler(this.Item_Changed);
@@ -247,8 +247,8 @@ namespace Visual_Text_Converter
             this.Padding = new System.Windows.Forms.Padding(12);
             this.Size = new System.Drawing.Size(627, 262);
             ((System.ComponentModel.ISupportInitialize)(this.nudAdditionalColumnSpacing)).EndInit();
-            ((System.Windows.Forms.Control)(this.brgEncoding)).ResumeLayout(false);
-            ((System.Windows.Forms.Control)(this.brgEncoding)).PerformLayout();
+            this.brgEncoding.ResumeLayout(false);
+            this.brgEncoding.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -55,10 +55,10 @@ namespace Visual_Text_Converter
             // 
             this.txtAuthor.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.hlpJSON.SetHelpString((System.Windows.Forms.Control)(this.txtAuthor), "Tragen Sie in diesem Feld den Autor ein.");
+            this.hlpJSON.SetHelpString(this.txtAuthor, "Tragen Sie in diesem Feld den Autor ein.");
             this.txtAuthor.Location = new System.Drawing.Point(84, 162);
             this.txtAuthor.Name = "txtAuthor";
-            this.hlpJSON.SetShowHelp((System.Windows.Forms.Control)(this.txtAuthor), true);
+            this.hlpJSON.SetShowHelp(this.txtAuthor, true);
             this.txtAuthor.Size = new System.Drawing.Size(549, 20);
             this.txtAuthor.TabIndex = 4;
             this.txtAuthor.TextChanged += new System.EventHandler(this.Item_Changed);
@@ -88,10 +88,10 @@ namespace Visual_Text_Converter
             // 
             this.txtTitel.Anchor = (System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.hlpJSON.SetHelpString((System.Windows.Forms.Control)(this.txtTitel), "Tragen Sie in diesem Feld einen beliebigen Titel ein.");
+            this.hlpJSON.SetHelpString(this.txtTitel, "Tragen Sie in diesem Feld einen beliebigen Titel ein.");
             this.txtTitel.Location = new System.Drawing.Point(84, 136);
             this.txtTitel.Name = "txtTitel";
-            this.hlpJSON.SetShowHelp((System.Windows.Forms.Control)(this.txtTitel), true);
+            this.hlpJSON.SetShowHelp(this.txtTitel, true);
             this.txtTitel.Size = new System.Drawing.Size(549, 20);
             this.txtTitel.TabIndex = 2;
             this.txtTitel.TextChanged += new System.EventHandler(this.Item_Changed);
@@ -100,10 +100,10 @@ namespace Visual_Text_Converter
             // 
             this.ckbUseDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.ckbUseDate.AutoSize = true;
-            this.hlpJSON.SetHelpString((System.Windows.Forms.Control)(this.ckbUseDate), "Wählen Sie diesen Schalter um das aktuelle Datum in die Kopfzeile einzutragen.");
+            this.hlpJSON.SetHelpString(this.ckbUseDate, "Wählen Sie diesen Schalter um das aktuelle Datum in die Kopfzeile einzutragen.");
             this.ckbUseDate.Location = new System.Drawing.Point(32, 188);
             this.ckbUseDate.Name = "ckbUseDate";
-            this.hlpJSON.SetShowHelp((System.Windows.Forms.Control)(this.ckbUseDate), true);
+            this.hlpJSON.SetShowHelp(this.ckbUseDate, true);
             this.ckbUseDate.Size = new System.Drawing.Size(158, 17);
             this.ckbUseDate.TabIndex = 5;
             this.ckbUseDate.Text = "&Datum in Kopfzeile einfügen";
