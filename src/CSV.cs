@@ -323,8 +323,8 @@ namespace Visual_Text_Converter
 		private void SavePrn(ConvertParameter convert, ColumnFormat[] columns, String separator)
 		{
 			Int32 column = 0;
-			List<string[]> defColumns = new List<string[]>();
-			List<Int32> defWidth = new List<Int32>();
+			List<string[]> rows = new List<string[]>();
+			List<Int32> widths = new List<Int32>();
 
 			String[] values = null;
 			NumberFormatInfo numberFormatUS = new NumberFormatInfo();
@@ -345,30 +345,30 @@ namespace Visual_Text_Converter
 					}
 
 					// -- Width
-					if (column < defWidth.Count)
+					if (column < widths.Count)
 					{
-						if (values[column].Length > defWidth[column])
-							defWidth[column] = values[column].Length;
+						if (values[column].Length > widths[column])
+							widths[column] = values[column].Length;
 					}
 					else
 					{
-						defWidth.Add(values[column].Length);
+						widths.Add(values[column].Length);
 					}
 
 				}
-				defColumns.Add(values);
+				rows.Add(values);
 			}
 
-			for (int row = 0; row < defColumns.Count; row++)
+			for (int row = 0; row < rows.Count; row++)
 			{
-				for (column = 0; column < defColumns[row].Length; column++)
+				for (column = 0; column < rows[row].Length; column++)
 				{
 					// -- Edit Column
-					defColumns[row][column] = defColumns[row][column].PadRight(defWidth[column] + 1);
+					rows[row][column] = rows[row][column].PadRight(widths[column] + 1);
 				}
 
 				// -- Write line;
-				WriteLine(String.Join(separator, defColumns[row]));
+				WriteLine(String.Join(separator, rows[row]));
 			}
 		}
 

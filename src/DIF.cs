@@ -78,12 +78,12 @@ namespace Visual_Text_Converter
 
 			if (labels)
 			{
-				object[] columns = Rows[0];
-				for (int i = 0; i < columns.Length; i++)
+				object[] captions = Rows[0];
+				for (int i = 0; i < captions.Length; i++)
 				{
 					WriteLine("LABEL");
 					WriteLine("{0},1", i + 1);
-					WriteLine("\"{0}\"", columns[i]);
+					WriteLine("\"{0}\"", captions[i]);
 				}
 				Rows.RemoveAt(0);
 			}
@@ -93,11 +93,11 @@ namespace Visual_Text_Converter
 			WriteLine("0,0");
 			WriteLine("\"\"");
 
-			foreach (object[] columns in Rows)
+			foreach (object[] cells in Rows)
 			{
 				WriteLine("-1,0");
 				WriteLine("BOT");
-				foreach (var value in columns)
+				foreach (var value in cells)
 				{
 					if (value == null)
 					{
