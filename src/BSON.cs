@@ -29,7 +29,7 @@ namespace Visual_Text_Converter {
         }
 
         internal BSON(Project project)
-            : base(project, System.Text.Encoding.UTF8) {
+            : base(project, Encoding.UTF8) {
         }
 
         internal override bool Save() {

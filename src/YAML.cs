@@ -19,7 +19,7 @@ namespace Visual_Text_Converter {
         }
 
         internal YAML(Project project)
-            : base(project, System.Text.Encoding.UTF8) {
+            : base(project, Encoding.UTF8) {
         }
 
         internal override bool Save() {
@@ -38,7 +38,7 @@ namespace Visual_Text_Converter {
         }
 
         private void DoSave(ConvertParameter convert) {
-            System.Globalization.NumberFormatInfo provider = new System.Globalization.NumberFormatInfo();
+            NumberFormatInfo provider = new NumberFormatInfo();
             provider.CurrencyDecimalSeparator = ".";
             provider.CurrencyGroupSeparator = ",";
             ColumnFormat[] columns = this.Project.ConvertParameter.ColumnCollection.ToNotSkiped();
