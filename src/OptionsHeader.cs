@@ -62,7 +62,7 @@ namespace Visual_Text_Converter {
             this.lblInfoTopDesc = new Label();
             this.panInfoTop.SuspendLayout();
             ((ISupportInitialize)this.pictInfoTop).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.panInfoTop.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.panInfoTop.Controls.Add(this.lblInfoTextTop);
             this.panInfoTop.Controls.Add(this.pictInfoTop);
@@ -100,15 +100,15 @@ namespace Visual_Text_Converter {
             this.lblInfoTopDesc.TabIndex = 3;
             this.lblInfoTopDesc.Text = "Description";
             this.lblInfoTopDesc.TextAlign = ContentAlignment.MiddleLeft;
-            base.AutoScaleDimensions = new SizeF(6f, 13f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.Controls.Add(this.panInfoTop);
-            base.Controls.Add(this.lblInfoTopDesc);
-            base.Name = "OptionsHeader";
-            base.Size = new Size(290, 67);
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.Controls.Add(this.panInfoTop);
+            this.Controls.Add(this.lblInfoTopDesc);
+            this.Name = "OptionsHeader";
+            this.Size = new Size(290, 67);
             this.panInfoTop.ResumeLayout(false);
             ((ISupportInitialize)this.pictInfoTop).EndInit();
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
     }
