@@ -60,8 +60,8 @@ namespace Visual_Text_Converter
 
         private void tlsTools_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            foreach (ToolStripItem tlsItemVisible in tlsTools.Items)
-                tlsItemVisible.BackColor = tlsTools.BackColor;
+            foreach (ToolStripItem item in tlsTools.Items)
+                item.BackColor = tlsTools.BackColor;
             e.ClickedItem.BackColor = SystemColors.GradientInactiveCaption;
 
             ToolStripButton[] tsbButtons = new ToolStripButton[] { tsbGeneral, tsbFile, tsbText, tsbInternet,
