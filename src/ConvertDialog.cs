@@ -200,7 +200,7 @@ namespace Visual_Text_Converter {
             int lineNumberAreaWidth = Convert.ToInt32(_fontW * (2 + (i + 7).ToString().Length));
             StringFormat allcenter = new StringFormat();
 
-            RectangleF lineNumberArea = new RectangleF(lineNumberAreaWidth + 1 - hScrollWidth, 0, Math.Max(r.Width, maxLineWidth), _fontH - 1);
+            RectangleF lineTextArea = new RectangleF(lineNumberAreaWidth + 1 - hScrollWidth, 0, Math.Max(r.Width, maxLineWidth), _fontH - 1);
             RectangleF lineNumber = new RectangleF(0, 0, lineNumberAreaWidth, _fontH - 1);
 
             Region clip = g.Clip;
@@ -216,8 +216,8 @@ namespace Visual_Text_Converter {
                g.DrawString((i + 1).ToString(), SystemFonts.DialogFont, SystemBrushes.ControlText, lineNumber, allcenter);
                g.Clip = dataArea;
                if (i >= 0 && i < _inputLines.Length) {
-                  lineNumberArea.Y = currentY - 1;
-                  g.DrawString(_inputLines[i], font, SystemBrushes.ControlText, lineNumberArea, allcenterleft);
+                  lineTextArea.Y = currentY - 1;
+                  g.DrawString(_inputLines[i], font, SystemBrushes.ControlText, lineTextArea, allcenterleft);
                }
                i++;
                currentY += _fontH;
@@ -264,16 +264,16 @@ namespace Visual_Text_Converter {
             currScalePosY += 2;
 
             for (int f = 0; f < fields.Length; f++) {
-               currentY = _fontW * fields[f] + 1 - hScrollWidth;
-               e.Graphics.DrawLine(SystemPens.ControlText, currentY, currScalePosY, currentY, r.Height);
-               e.Graphics.FillPolygon(SystemBrushes.ControlText, new PointF[] { new PointF(currentY, currScalePosY), new PointF(currentY - 3.4f, currScalePosY + 6), new PointF(currentY + 3.4f, currScalePosY + 6), new PointF(currentY, currScalePosY) });
+               float lineX = _fontW * fields[f] + 1 - hScrollWidth;
+               e.Graphics.DrawLine(SystemPens.ControlText, lineX, currScalePosY, lineX, r.Height);
+               e.Graphics.FillPolygon(SystemBrushes.ControlText, new PointF[] { new PointF(lineX, currScalePosY), new PointF(lineX - 3.4f, currScalePosY + 6), new PointF(lineX + 3.4f, currScalePosY + 6), new PointF(lineX, currScalePosY) });
             }
 
             if (_mouseX != -1) {
-               currentY = _fontW * _mouseX + 1;
+               float lineX = _fontW * _mouseX + 1;
                Pen gridPen = new Pen(SystemColors.ControlText);
                gridPen.DashStyle = DashStyle.Dot;
-               e.Graphics.DrawLine(gridPen, currentY, currScalePosY + 2, currentY, r.Height);
+               e.Graphics.DrawLine(gridPen, lineX, currScalePosY + 2, lineX, r.Height);
                gridPen.Dispose();
             }
          }
