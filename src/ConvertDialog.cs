@@ -522,7 +522,7 @@ namespace Visual_Text_Converter {
 
       private void panDataArea_MouseDown(object sender, MouseEventArgs e) {
          if (this._convert2.Visible) {
-            this._mouseX = Convert.ToInt32(Convert.ToSingle(e.X) / this._fontW);
+            this._mouseX = Convert.ToInt32(e.X / this._fontW);
             for (int idx = 0; idx < this._convert4.Columns.Columns.Count; idx++) {
                if (this.hsbBottom.Value + this._mouseX == _convert4.Columns.GetPosition(idx)) {
                   this._mouseOriginIndex = idx;
@@ -639,7 +639,7 @@ namespace Visual_Text_Converter {
          if (this._convert2.Visible) {
             if (this._mouseX != -1) {
                if (this.panDataArea.ClientRectangle.Contains(e.Location)) {
-                  this._mouseX = Convert.ToInt32(Convert.ToSingle(e.X) / this._fontW);
+                  this._mouseX = Convert.ToInt32(e.X / this._fontW);
                }
                else {
                   this._mouseX = -1;
