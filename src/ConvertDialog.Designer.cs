@@ -20,7 +20,7 @@ namespace Visual_Text_Converter {
       private Panel panRightBottom;
       private Panel panRightTop;
       private BPanel panDataArea;
-      private Panel panLeft;
+      private Panel panRight;
       private HelpProvider hlpConvert;
       private HScrollBar hsbBottom;
 
@@ -52,13 +52,13 @@ namespace Visual_Text_Converter {
          this.panPreview = new Panel();
          this.panDataArea = new BPanel();
          this.hsbBottom = new HScrollBar();
-         this.panLeft = new Panel();
+         this.panRight = new Panel();
          this.vsbRight = new VScrollBar();
          this.panRightBottom = new Panel();
          this.panRightTop = new Panel();
          this.hlpConvert = new System.Windows.Forms.HelpProvider();
          this.panPreview.SuspendLayout();
-         this.panLeft.SuspendLayout();
+         this.panRight.SuspendLayout();
          this.SuspendLayout();
          
          // btnEnd
@@ -134,7 +134,7 @@ namespace Visual_Text_Converter {
          this.panPreview.BackColor = SystemColors.Window;
          this.panPreview.Controls.Add(this.panDataArea);
          this.panPreview.Controls.Add(this.hsbBottom);
-         this.panPreview.Controls.Add(this.panLeft);
+         this.panPreview.Controls.Add(this.panRight);
          this.panPreview.Location = new System.Drawing.Point(12, 217);
          this.panPreview.Name = "panPreview";
          this.panPreview.Size = new System.Drawing.Size(509, 159);
@@ -165,16 +165,16 @@ namespace Visual_Text_Converter {
          this.hsbBottom.TabIndex = 1;
          this.hsbBottom.Scroll += new System.Windows.Forms.ScrollEventHandler(this.Scroll_Scroll);
          // 
-         // panLeft
+         // panRight
          // 
-         this.panLeft.Controls.Add(this.vsbRight);
-         this.panLeft.Controls.Add(this.panRightBottom);
-         this.panLeft.Controls.Add(this.panRightTop);
-         this.panLeft.Dock = System.Windows.Forms.DockStyle.Right;
-         this.panLeft.Location = new System.Drawing.Point(492, 0);
-         this.panLeft.Name = "panLeft";
-         this.panLeft.Size = new System.Drawing.Size(17, 159);
-         this.panLeft.TabIndex = 0;
+         this.panRight.Controls.Add(this.vsbRight);
+         this.panRight.Controls.Add(this.panRightBottom);
+         this.panRight.Controls.Add(this.panRightTop);
+         this.panRight.Dock = System.Windows.Forms.DockStyle.Right;
+         this.panRight.Location = new System.Drawing.Point(492, 0);
+         this.panRight.Name = "panRight";
+         this.panRight.Size = new System.Drawing.Size(17, 159);
+         this.panRight.TabIndex = 0;
          // 
          // vsbRight
          // 
@@ -228,7 +228,7 @@ namespace Visual_Text_Converter {
          this.Load += new System.EventHandler(this.frmConvert_Load);
          this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConvert_FormClosing);
          this.panPreview.ResumeLayout(false);
-         this.panLeft.ResumeLayout(false);
+         this.panRight.ResumeLayout(false);
          this.ResumeLayout(false);
       }
 
