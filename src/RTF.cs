@@ -100,9 +100,9 @@ namespace Visual_Text_Converter
 
             // - Tabelle: Spalten gleich breit über 9000 twips -
             string cells = String.Concat(Enumerable.Range(1, count).Select(y => @"\cellx" + (y * 9000 / count)));
-            foreach (var row in Rows)
+            for (int i = 0; i < Rows.Count; i++)
                 WriteLine(@"\trowd\trgaph70{0}\pard\intbl {1}\row", cells,
-                    String.Concat(Enumerable.Range(0, count).Select(y => Escape(row[y] == null ? "" : ToString(row[y])) + @"\cell ")));
+                    String.Concat(Enumerable.Range(0, count).Select(y => Escape(GetValue(i, y) == null ? "" : ToString(GetValue(i, y))) + @"\cell ")));
             WriteLine(@"\pard\par}");
             Close();
         }

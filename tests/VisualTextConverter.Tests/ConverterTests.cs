@@ -81,7 +81,7 @@ namespace VisualTextConverter.Tests
             UserSettings.JsonTitle = UserSettings.JsonAuthor = "";
             UserSettings.JsonUseDate = false;
             UserSettings.SqlTableName = "kunden";
-            foreach (string type in new[] { "JSON", "BSON", "YAML", "SQL", "XML", "PDF" })
+            foreach (string type in new[] { "JSON", "BSON", "YAML", "SQL", "XML", "PDF", "RTF" })
             {
                 Project project = Sample.Project(type, "." + type.ToLowerInvariant());
                 File.AppendAllText(project.InputFile, "Kurz;5\r\n", Encoding.GetEncoding("Windows-1252"));
