@@ -102,7 +102,7 @@ namespace Visual_Text_Converter
             string cells = String.Concat(Enumerable.Range(1, count).Select(y => @"\cellx" + (y * 9000 / count)));
             for (int i = 0; i < Rows.Count; i++)
                 WriteLine(@"\trowd\trgaph70{0}\pard\intbl {1}\row", cells,
-                    String.Concat(Enumerable.Range(0, count).Select(y => Escape(GetValue(i, y) == null ? "" : ToString(GetValue(i, y))) + @"\cell ")));
+                    String.Concat(Enumerable.Range(0, count).Select(y => Escape(ToString(GetValue(i, y))) + @"\cell ")));
             WriteLine(@"\pard\par}");
             Close();
         }
